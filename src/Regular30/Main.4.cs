@@ -1,0 +1,28 @@
+using EasyModbus;
+using System;
+using System.Diagnostics;
+using System.Management;
+using System.Windows.Forms;
+
+namespace Regular30
+{
+    public partial class Main : Form
+    {
+
+        /// <summary>
+        /// Trace level for this switch is read from the application config under the name
+        /// "General"; one instance serves the whole form.
+        /// </summary>
+        static TraceSwitch generalSwitch = new TraceSwitch("General", "Entire Application");
+
+        public class TaskConfiguration
+        {
+            /// <summary>
+            /// Factory is called to build a fresh task, whose result is then passed to
+            /// ConfigureButtons to wire its buttons.
+            /// </summary>
+            public Func<ITask> CreateTask { get; set; }
+            public Action<ITask> ConfigureButtons { get; set; }
+        }
+    }
+}

@@ -2,7 +2,6 @@ using OxyPlot;
 using OxyPlot.Axes;
 using OxyPlot.Series;
 using Regular30.Help_functions;
-using Regular30.Main_program;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

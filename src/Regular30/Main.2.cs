@@ -1,18 +1,12 @@
 using Regular30.Help_functions;
-using Regular30.House;
 using Regular30.Licensing;
-using Regular30.Process;
 using Regular30.Processes.External_Ligth;
 using Regular30.Processes.RGame;
-using Regular30.Property;
 using Regular30.Sandbox;
-using Regular30.SSPanel;
-using Regular30.Startup;
 using Regular30.Tasks;
 using Regular30.Tasks.Future;
 using Regular30.Tasks.RelayTask;
 using Regular30.Tasks.Sandbox;
-using Regular30.Task_XML;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -20,7 +14,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using Lantavel_Converter;
 
 namespace Regular30
 {

@@ -1,4 +1,3 @@
-using EasyModbus;
 using System;
 using System.Diagnostics;
 using System.Management;

@@ -4,10 +4,7 @@ using OxyPlot.WindowsForms;
 using Regular30.Equipment_Settings;
 using Regular30.IO_Modbus;
 using Regular30.PopUp_and_Info;
-using Regular30.Procedures;
 using Regular30.Tasks;
-using Regular30.TestCases;
-using Regular30.UserManuals;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -20,7 +17,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Control = System.Windows.Forms.Control;
 using ListBox = System.Windows.Forms.ListBox;
-using Regular30.Events;
 using System.Windows.Markup;
 
 namespace Regular30

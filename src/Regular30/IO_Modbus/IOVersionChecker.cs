@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using UtilityLibraries;
-using UtilityLibraries.Serial;
 
 namespace Regular30.IO_Modbus
 {

@@ -1,5 +1,4 @@
 using System;
-using UtilityLibraries.Serial;
 
 namespace Regular30.IO_Modbus
 {

@@ -1,7 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Timers;
-using UtilityLibraries.Serial;
 
 namespace Regular30.IO_Modbus
 {

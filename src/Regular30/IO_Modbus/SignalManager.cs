@@ -1,6 +1,5 @@
 using System;
 using UtilityLibraries;
-using UtilityLibraries.Serial;
 
 namespace Regular30.IO_Modbus
 {

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using UtilityLibraries;
-using UtilityLibraries.Help_functions;
 using static System.Drawing.Color;
 
 namespace Regular30.Tasks

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Converter_Hardware_M08_Ver5;
 using Regular30.IO_Modbus;
 using Regular30.Equipment;
 using UtilityLibraries;

@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Management.Instrumentation;
 using System.Windows.Forms;
 using UtilityLibraries;
-using UtilityLibraries.Control;
 using UtilityLibraries.DigitalTwinSimulations;
-using UtilityLibraries.MiniGUI;
-using WindowsFormsApp1.Language;
 
 namespace Regular30.Tasks
 {

@@ -5,7 +5,6 @@ using Regulär3.MultiTask.HelpFunctions;
 using Regular30.Equipment;
 using Regular30.Help_functions;
 using Regular30.IO_Modbus;
-using Regular30.UProperties;
 using Regular30.Processes;
 using System;
 using System.Drawing;

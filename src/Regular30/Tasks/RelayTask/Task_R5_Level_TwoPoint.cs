@@ -5,8 +5,6 @@ using Regular30.Equipment;
 using Regular30.Help_functions;
 using Regular30.Properties;
 using Regular30.Tasks.RelayTask;
-using Regulär3.FormDesigner;
-using Regulär3.Modbus;
 using Regulär3.MultiTask;
 using Regulär3.MultiTask.HelpFunctions;
 using System;
@@ -15,7 +13,6 @@ using System.Timers;
 using System.Windows.Forms;
 using UtilityLibraries;
 using UtilityLibraries.DigitalTwinSimulations;
-using UtilityLibraries.PID;
 
 namespace Regular30.Tasks.RelayTask
 {

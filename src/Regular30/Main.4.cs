@@ -13,15 +13,5 @@ namespace Regular30
         /// "General"; one instance serves the whole form.
         /// </summary>
         static TraceSwitch generalSwitch = new TraceSwitch("General", "Entire Application");
-
-        public class TaskConfiguration
-        {
-            /// <summary>
-            /// Factory is called to build a fresh task, whose result is then passed to
-            /// ConfigureButtons to wire its buttons.
-            /// </summary>
-            public Func<ITask> CreateTask { get; set; }
-            public Action<ITask> ConfigureButtons { get; set; }
-        }
     }
 }

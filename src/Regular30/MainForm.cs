@@ -23,7 +23,6 @@ namespace Regular30
 {
     public partial class Main : Form
     {
-        bool _ioStartStopBusy = false;
         bool _externalInputsWereReady = false;
         bool _externalDataFault = false;
         bool _hadHe3Ball = false;

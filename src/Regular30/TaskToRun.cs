@@ -58,6 +58,16 @@ namespace Regular30
         /// <summary>
         /// Kept last as a non-task idle state; new tasks belong before it.
         /// </summary>
-        eWaitToStart
+        eWaitToStart,
+
+        /// <summary>
+        /// Other names for tasks above, given explicitly so that no value shifts: the start task
+        /// (the level exercise, which a demo user returns to) and the fan-lifted ball exercise
+        /// that a restricted HE3Ball licence loads.
+        /// </summary>
+        Task26_He3_start = eTask_T1_Level,
+        Manual = eTask_T1_Level,
+        Task26_He3_test = eTask_HE3_Airball,
+        HE3Ball = eTask_HE3_Airball
     }
 }

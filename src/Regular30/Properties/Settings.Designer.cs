@@ -214,5 +214,41 @@ namespace Regular30.Properties {
                 this["Range2_VoltageOutput_Max"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string Owner {
+            get {
+                return ((string)(this["Owner"]));
+            }
+            set {
+                this["Owner"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string License {
+            get {
+                return ((string)(this["License"]));
+            }
+            set {
+                this["License"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string UnlockKeys {
+            get {
+                return ((string)(this["UnlockKeys"]));
+            }
+            set {
+                this["UnlockKeys"] = value;
+            }
+        }
     }
 }

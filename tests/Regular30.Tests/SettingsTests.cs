@@ -5,9 +5,12 @@ using Regular30.Properties;
 using UtilityLibraries;
 using Xunit;
 
+// Settings.Default is one per process and Mono's settings provider is not thread-safe: test
+// classes that read or save it (settings, licence, start guide) must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Regular30.Tests
 {
-    // One class, so the tests that share Settings.Default never run at the same time.
     public class SettingsTests : IDisposable
     {
         public void Dispose() => Settings.Default.Reset();

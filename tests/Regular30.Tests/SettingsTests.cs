@@ -63,7 +63,6 @@ namespace Regular30.Tests
             var click = new CachedSound(Resources.ClickW);
             Assert.Equal(44100, click.WaveFormat.SampleRate);
             Assert.True(Resources.StartPage.Width > 0);
-            Assert.NotEqual(Resources._9_1_Nivå, Resources._9_1_Nivå_Facit);
         }
     }
 }

@@ -903,7 +903,7 @@ namespace Regular30
         }
 
         // To Hide chart Serie
-        public void HideSerie(ChartHandler chart, int index, bool showOrHide)
+        public void HideSerie(ChartHandler chart, int index, bool showOrHide = false)
         {
             // A value of true makes the series visible and false hides it. The index must be valid
             // or the indexer throws.

@@ -70,7 +70,6 @@ namespace Regular30
         private int KlickOver;
         private ChartSerie Serie_HV10_Load;
         private ChartSerie[] HistorySeries = new ChartSerie[10];
-        private TextToUse TextToUse = new TextToUse();
         private keyCheck NumbersOnly = new keyCheck();
         private keyCheck CheckText = new keyCheck();
 
@@ -250,7 +249,7 @@ namespace Regular30
             Sensor_QT10.Measurement_Value = Simulation_QC10.ProcessValue;
             if (Sensor_QT10.UseNoise)
             {
-                Sensor_QT10.Measurement_Value = Sensor_QT10.AddNoise(Sensor_QT10.Measurement_Value, noiseUpAndDown: true);
+                Sensor_QT10.Measurement_Value = Sensor_QT10.AddNoise(Sensor_QT10.Measurement_Value, true);
             }
 
             // The controller only ever sees the filtered reading. The raw, possibly noisy value

@@ -4,7 +4,7 @@ namespace Regular30
     /// Fixed Swedish display texts for the simulator; every property is get-only with an
     /// initializer, so each text is set once and can't be reassigned at run time.
     /// </summary>
-    public class TextToUse
+    public static class TextToUse
     {
 
         /// <summary>
@@ -12,7 +12,7 @@ namespace Regular30
         /// "Hastig". Text no longer than the limit is returned unchanged. A null argument throws,
         /// and a negative maxLength makes Substring throw.
         /// </summary>
-        public static string GetShort(string textToShort, int maxLength = 6)
+        public static string GetShort(this string textToShort, int maxLength = 6)
         {
             if (textToShort.Length > maxLength)
             { textToShort = textToShort.Substring(0, maxLength); }

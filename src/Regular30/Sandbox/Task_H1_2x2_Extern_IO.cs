@@ -506,7 +506,7 @@ namespace Regular30.Sandbox
 
             // Input 1 always reads analog voltage. searchScale is false, so the sensor's stored
             // scale is used as it is.
-            xT100_Sensor.Measurement_Value = xT100_Sensor.UseExternalReading(ExternalIO.GetSignalValue(HW, SignalType.Input_Voltage1), searchScale: false);
+            xT100_Sensor.Measurement_Value = xT100_Sensor.UseExternalReading(ExternalIO.GetSignalValue(HW, SignalType.Input_Voltage1), false);
 
             // In pulse mode the pulse register is divided by the pulse count set in nr_puls_2, in
             // decimal and then turned back into double. Example: a register value of 1000 with the
@@ -514,7 +514,7 @@ namespace Regular30.Sandbox
             if (xT101_UsePuls)
                 xT101_Sensor.Measurement_Value = (double)((decimal)ExternalIO.GetSignalValue(HW, SignalType.Register_Puls1) / System.Math.Max(1, nr_puls_2.Value));
             else
-                xT101_Sensor.Measurement_Value = xT101_Sensor.UseExternalReading(ExternalIO.GetSignalValue(HW, SignalType.Input_Voltage2), searchScale: false);
+                xT101_Sensor.Measurement_Value = xT101_Sensor.UseExternalReading(ExternalIO.GetSignalValue(HW, SignalType.Input_Voltage2), false);
 
 
             // The PID gets the filtered value, while Measurement_Value stays unfiltered; the chart

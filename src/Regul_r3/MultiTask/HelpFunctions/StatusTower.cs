@@ -18,7 +18,7 @@ namespace Regulär3.MultiTask.HelpFunctions
         private const int TotalWidth = 125;  // samlad bredd
         private const int ExtraBottomMargin = 2; // extra bottenmarginal
 
-        public StatusTower(TableLayoutPanel table, string headerText, string dataLabelText, Color dataValueColor, string dataUnit)
+        public StatusTower(TableLayoutPanel table, string headerText, string dataLabelText, Color dataValueColor, string dataUnit = "")
         {
             _table = table ?? throw new ArgumentNullException(nameof(table));
 
@@ -79,7 +79,7 @@ namespace Regulär3.MultiTask.HelpFunctions
         }
 
         // ---------------- Lägg till rad ----------------
-        public void AddRow(string labelText, Color valueColor, string unit)
+        public void AddRow(string labelText, Color valueColor, string unit = "")
         {
             _table.SuspendLayout();
 

@@ -285,13 +285,13 @@ namespace Regular30.Processes.External_Ligth {
             // This replaces the field-initialized handler with a 0–60 Y range. It must come after
             // InitializeComponent, because MiniChart is created there.
             miniChartHandler = new MiniChartHandler(
-                numberOfSamples: 250,
-                minY: 0,
-                maxY: 60,
-                viewRangeSeconds: 0.1,
-                showAsTimeSeconds: true,    // X axis in seconds
-                updateImmediately: true,
-                allowAutoRange: true);
+                250,
+                0,
+                60,
+                0.1,
+                true,    // X axis in seconds
+                true,
+                true);
             MiniChart.Model = miniChartHandler.PlotModel;
 
             miniChartHandler.ConfigureController(MiniChart);

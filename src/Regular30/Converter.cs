@@ -4,6 +4,7 @@ using System.IO.Ports;
 using System.Threading;
 using System.Threading.Tasks;
 using Regular30.Equipment;
+using Regular30.IO_Modbus;
 using UtilityLibraries;
 
 namespace Regular30
@@ -13,7 +14,7 @@ namespace Regular30
     /// Open* delegates lead back to Main's window handlers, the other members carry the colours,
     /// speed, time stamp and run and port state that all tasks read.
     /// </summary>
-    public partial class Converter
+    public class Converter
     {
         // Fönster som tasken öppnar via Main
         public Action<Std_PIDController> OpenTinyPID { get; set; }
@@ -25,8 +26,14 @@ namespace Regular30
         public Action<RelayOutput> OpenBigRelay { get; set; }
         public Action<CirkulationPump, bool> OpenTinyPump { get; set; }
         public Action<CirkulationPump, bool> OpenBigPump { get; set; }
+        public Action<Sensor> OpenTinySensor { get; set; }
+        public Action<Sensor> OpenBigSensor { get; set; }
         public Action<SensorFilter, NoiseGenerator> OpenTinySensorSetting { get; set; }
         public Action<SensorFilter, NoiseGenerator> OpenBigSensorSetting { get; set; }
+        public Action<Sensor> OpenExtTinySensor { get; set; }
+        public Action<Sensor> OpenExtBigSensor { get; set; }
+        public Action<Extern_IO_Output> OpenExtTinyOutputForm { get; set; }
+        public Action<Extern_IO_Output> OpenExtBigOutput { get; set; }
         public Action<TQ_Function> OpenTinyTQ_Function { get; set; }
         public Action<TQ_Function> OpenBigTQ_Function { get; set; }
         public Action<FX_Function> OpenTinyFX_Function { get; set; }
@@ -38,11 +45,13 @@ namespace Regular30
         public Color SettingsValveLableColor { get; set; }
         public int BaseTimerSpeedFactor { get; set; }
 
-        // Tillstånd som Main håller aktuellt
+        // Tillstånd som Main håller aktuellt, och I/O-modulen
         public ulong MainTimeStamp { get; set; }
         public bool isRunning { get; set; }
         public bool PortIsOpen { get; set; }
         public SerialPort SerialPort { get; set; }
+        public ExternalDevices ExternalIO { get; set; }
+        public IOVersionChecker dversion { get; set; }
         public Func<CancellationToken, Task> RefreshHardwareIdentityAsync { get; set; }
         public bool AllowPID { get; set; }
         public string TaskName { get; set; }

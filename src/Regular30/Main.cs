@@ -461,7 +461,7 @@ namespace Regular30
         /// </summary>
         private void UpdateWindowTitle(Feature[] userFeatures)
         {
-            string Version = this.Version;
+            string Version = Main.Version;
 
             try
             {
@@ -872,11 +872,6 @@ namespace Regular30
         }
 
         private void OpenExtBigSensorForm(Sensor _BigSensor)
-        {
-            Extern_IO_Input_Settings bigSensorFN = new Extern_IO_Input_Settings(_BigSensor, SettingsBGColor);
-            LoadNewBigSettingForm(bigSensorFN, bigSensorFN.SensorTitle + _BigSensor.SensorTitle);
-        }
-        private void OpenExtBigSensorForm(Regular30.Equipment.SensorFilter _BigSensor)
         {
             Extern_IO_Input_Settings bigSensorFN = new Extern_IO_Input_Settings(_BigSensor, SettingsBGColor);
             LoadNewBigSettingForm(bigSensorFN, bigSensorFN.SensorTitle + _BigSensor.SensorTitle);

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using UtilityLibraries;
 using Application = System.Windows.Forms.Application;
-using ChartPoint = Regular30.Equipment.ChartPoint;
 using Control = System.Windows.Forms.Control;
 using Sensor = UtilityLibraries.Sensor;
 using SensorFilter = Regular30.Equipment.SensorFilter;

@@ -125,7 +125,7 @@ namespace Regular30.Tasks
             // HW is created here, but HardwareTaskBinding.Refresh may replace it later through the
             // ref argument when the hardware generation changes. That is why each periodic entry
             // point refreshes the mapping first.
-            HW = HardwareFactory.CreateHardware(HardwareType.HE1Level, ExternalIO);
+            HW = HardwareFactory.CreateHardware(0, ExternalIO);
             // A reading counts as available only if the signal was refreshed within the last 3000
             // ms.
             Sensor1_Level.ExternalReadingAvailable = () => ExternalIO.IsSignalFresh(HW, SignalType.Input_Voltage1, 3000);

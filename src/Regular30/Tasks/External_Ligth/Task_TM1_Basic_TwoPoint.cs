@@ -125,7 +125,7 @@ namespace Regular30.Tasks.External_Ligth
             this.AutoScaleMode = AutoScaleMode.None;
             ExternalIO = box.ExternalIO;
             // HW must exist before SignalManager.Init and before any queue is created from it.
-            HW = HardwareFactory.CreateHardware(HardwareBoardType.BelrodexStyren, ExternalIO);
+            HW = HardwareFactory.CreateHardware(0, ExternalIO);
             // Producera alla signaler
             SignalManager.Init(HW);
 

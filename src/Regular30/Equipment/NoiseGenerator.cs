@@ -40,8 +40,8 @@ namespace Regular30.Equipment
         }
 
         /// <summary>
-        /// Call once per cycle. When the held time has run out a new level and a new hold time are
-        /// drawn; with the noise switched off the level is 0. A fixed level always uses
+        /// Call once per cycle. A level is held for its drawn number of cycles, then a new level and
+        /// a new hold time are drawn; with the noise switched off the level is 0. A fixed level always uses
         /// Max_NoiseLevel, only its sign is drawn.
         /// </summary>
         public void Update_NoiseLevel()
@@ -51,7 +51,7 @@ namespace Regular30.Equipment
                 CurrentNoiseLevel = 0;
                 return;
             }
-            if (noiseCounter++ < noiseTime)
+            if (++noiseCounter < noiseTime)
             {
                 return;
             }

@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using TickStyle = OxyPlot.Axes.TickStyle;
 
 namespace Regular30
 {
@@ -903,7 +904,7 @@ namespace Regular30
         }
 
         // To Hide chart Serie
-        public void HideSerie(ChartHandler chart, int index, bool showOrHide)
+        public void HideSerie(ChartHandler chart, int index, bool showOrHide = false)
         {
             // A value of true makes the series visible and false hides it. The index must be valid
             // or the indexer throws.

@@ -1,5 +1,6 @@
 using OxyPlot;
 using OxyPlot.Axes;
+using TickStyle = OxyPlot.Axes.TickStyle;
 using OxyPlot.Series;
 using OxyPlot.Legends;
 using OxyPlot.WindowsForms;

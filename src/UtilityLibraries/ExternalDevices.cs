@@ -230,7 +230,7 @@ namespace UtilityLibraries
     private void SetupSerialPort(ref SerialPort NewExternalPort, int newBaudRate)
     {
       NewExternalPort.ReadTimeout = 10;
-      NewExternalPort.ReceivedBytesThreshold = 1;
+      SerialPortHost.SetReceivedBytesThreshold(NewExternalPort, 1);
       NewExternalPort.WriteTimeout = 10;
       NewExternalPort.BaudRate = newBaudRate;
       NewExternalPort.StopBits = StopBits.One;

@@ -1,0 +1,61 @@
+using System;
+using System.IO.Ports;
+using System.Reflection;
+using System.Threading;
+
+namespace UtilityLibraries
+{
+    /// <summary>
+    /// Stands in for two parts of System.IO.Ports.SerialPort that Mono, the runtime on Linux, lacks:
+    /// its ReceivedBytesThreshold throws NotImplementedException, and it never raises DataReceived.
+    /// On .NET Framework this only sets the threshold.
+    /// </summary>
+    public static class SerialPortHost
+    {
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// Sets the threshold; on Mono it starts a background thread instead that raises the port's
+        /// DataReceived, as .NET does, when at least that many bytes have arrived while it is open.
+        /// The thread ends when the port is disposed.
+        /// </summary>
+        public static void SetReceivedBytesThreshold(SerialPort port, int threshold)
+        {
+            if (!IsMono)
+            {
+                port.ReceivedBytesThreshold = threshold;
+                return;
+            }
+            MethodInfo raise = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.Instance | BindingFlags.NonPublic,
+                null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
+            var args = (SerialDataReceivedEventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
+                BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null);
+            bool disposed = false;
+            port.Disposed += (s, e) => disposed = true;
+            var pump = new Thread(() =>
+            {
+                int waiting = 0;
+                while (!disposed)
+                {
+                    try
+                    {
+                        int count = port.IsOpen ? port.BytesToRead : 0;
+                        // Raised once per arrival, like .NET: bytes a handler left unread do not
+                        // raise it again until more come.
+                        if (count >= threshold && count > waiting)
+                            raise.Invoke(port, new object[] { args });
+                        waiting = port.IsOpen ? port.BytesToRead : 0;
+                    }
+                    catch (Exception)
+                    {
+                        // The port was closed between the check and the read; look again.
+                        waiting = 0;
+                    }
+                    Thread.Sleep(2);
+                }
+            })
+            { IsBackground = true, Name = "SerialPort DataReceived (Mono)" };
+            pump.Start();
+        }
+    }
+}

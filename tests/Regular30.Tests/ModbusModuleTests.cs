@@ -9,6 +9,9 @@ using Regular30.IO_Modbus;
 using UtilityLibraries;
 using Xunit;
 
+// Opening the port saves Settings.Default (DefaultComport), which other test classes use too.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Regular30.Tests
 {
     /// <summary>
@@ -41,6 +44,8 @@ namespace Regular30.Tests
         {
             foreach (var p in new[] { standIn, socat })
                 if (!p.HasExited) { p.Kill(); p.WaitForExit(2000); }
+            File.Delete(module);
+            File.Delete(Com);
         }
     }
 

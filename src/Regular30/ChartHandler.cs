@@ -12,7 +12,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using TickStyle = OxyPlot.Axes.TickStyle;
 
 namespace Regular30
 {

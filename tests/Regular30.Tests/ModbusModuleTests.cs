@@ -9,9 +9,6 @@ using Regular30.IO_Modbus;
 using UtilityLibraries;
 using Xunit;
 
-// Opening the port saves Settings.Default (DefaultComport), which other test classes use too.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Regular30.Tests
 {
     /// <summary>

@@ -7,7 +7,6 @@ using OxyPlot.WindowsForms;
 using System.Collections.Generic;
 using System;
 using System.Windows.Forms;
-using TickStyle = OxyPlot.Axes.TickStyle;
 using OxyPlot.Annotations;
 using System.Drawing;
 using System.Linq;

@@ -2825,7 +2825,7 @@ namespace Regular30
             // 
             this.serialPort1.BaudRate = 115200;
             this.serialPort1.PortName = "COM0";
-            this.serialPort1.ReceivedBytesThreshold = 4;
+            UtilityLibraries.SerialPortHost.SetReceivedBytesThreshold(this.serialPort1, 4);
             this.serialPort1.RtsEnable = true;
             // 
             // Timer_Modbus

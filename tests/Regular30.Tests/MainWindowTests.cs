@@ -1,0 +1,139 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using OxyPlot.Series;
+using Regular30.Help_functions;
+using Regular30.IO_Modbus;
+using Regular30.Properties;
+using Xunit;
+
+namespace Regular30.Tests
+{
+    /// <summary>
+    /// Main as Program creates it, driven through its own handlers.
+    /// </summary>
+    public class MainWindowTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static object Field(Main main, string name) =>
+            typeof(Main).GetField(name, Any)?.GetValue(main) ?? typeof(Main).GetProperty(name, Any).GetValue(main);
+
+        static object Call(Main main, string name, params object[] args) =>
+            typeof(Main).GetMethods(Any).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(main, args);
+
+        /// <summary>Opens Main as Program.Main does, without the start guide's modal window.</summary>
+        static Main Open()
+        {
+            Settings.Default.ShowHelp = false;
+            var main = new Main();
+            main.Show();
+            return main;
+        }
+
+        static void Tick(Main main, int ticks)
+        {
+            for (int i = 0; i < ticks; i++)
+            {
+                Call(main, "MainTimer_Tick", null, EventArgs.Empty);
+                Call(main, "Timer_Modbus_Tick", null, EventArgs.Empty);
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+        static ChartHandler Plot(Main main) => (ChartHandler)Field(main, "SignalPlot");
+
+        [Fact]
+        public void StartsWithTheStartTaskAsADemoUser()
+        {
+            using (var main = Open())
+            {
+                Assert.Equal(TaskToRun.eTask_T1_Level, Field(main, "ActiveTask"));
+                Assert.IsType<Task_T1_Level>(Field(main, "currentTask"));
+                var demo = (Label)main.Controls.Find("lb_Demo", true)[0];
+                Assert.Equal("Demo version", demo.Text);
+                // A demo user's menus: the Basic menu stays hidden.
+                var menu = (MenuStrip)Field(main, "MainMenu");
+                Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Available);
+                Assert.False(menu.Items.Find("menuBasic", true).FirstOrDefault()?.Available ?? false);
+            }
+        }
+
+        [Fact]
+        public void EveryMenuTaskOpensAndRunsWithStartPressed()
+        {
+            using (var main = Open())
+            {
+                var tasks = ((IDictionary)Field(main, "taskConfigs")).Keys.Cast<TaskToRun>().ToList();
+                foreach (var task in tasks)
+                {
+                    Call(main, "LoadTaskFromDictionary", task);
+                    Assert.Equal(task, Field(main, "ActiveTask"));
+                    var current = Field(main, "currentTask");
+                    Assert.NotNull(current);
+                    bool external = current is IExternalHardwareTask hw && hw.RequiresExternalHardware;
+                    // Without a module an external task may not start: it waits for fresh inputs.
+                    if (!external)
+                        Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
+                    int before = Plot(main).ChartCnt;
+                    Tick(main, 5);
+                    Assert.True(external ? Plot(main).ChartCnt == before : Plot(main).ChartCnt > before, task.ToString());
+                    if ((bool)Field(main, "run"))
+                        Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
+                }
+            }
+        }
+
+        [Fact]
+        public void SpeedMenuSetsTheSimulationSpeedAndTheTimer()
+        {
+            using (var main = Open())
+            {
+                Call(main, "Hast50xToolStripMenuItem_Click", null, EventArgs.Empty);
+                var timer = (Timer)Field(main, "MainTimer");
+                Assert.Equal(SimulationSpeed.MainSpeed, timer.Interval);
+                Assert.Equal(10, SimulationSpeed.BaseTimerSpeedFactor);
+                Call(main, "Hast2xToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(500, timer.Interval);
+                Assert.Equal(1, SimulationSpeed.BaseTimerSpeedFactor);
+            }
+        }
+
+        [Fact]
+        public void CtrlSOnTheChartWritesTheCsvOfThePlottedSeries()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            int series;
+            using (var main = Open())
+            {
+                Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
+                Tick(main, 3);
+                series = Plot(main).chartPlotModel.Series.OfType<LineSeries>().Count();
+                // The save dialog is answered as a user would: the file name typed, then OK.
+                var answer = new Timer { Interval = 200 };
+                answer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main && f.Visible);
+                    if (dialog == null) return;
+                    answer.Stop();
+                    var all = Descendants(dialog).ToList();
+                    all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                };
+                answer.Start();
+                Call(main, "MainChart_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.S));
+                answer.Dispose();
+            }
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.StartsWith("Tid;", lines[0]);
+            Assert.Equal(series + 1, lines[0].Split(';').Length);
+            Assert.True(lines.Length > 3);
+        }
+    }
+}

@@ -278,6 +278,10 @@ namespace Regular30
                         task.RefreshExternalHardware();
 
                         ExternalIO.EnableOutputs();
+                        // The port's 3 s watchdog counts from the last reply (the identification
+                        // when the task loaded): the start restarts it, so it cannot close the port
+                        // before the task's first request is answered.
+                        ExternalDevices._startTime = DateTime.Now;
                     }
 
                     // Keep-alive is switched on for every start, so after a later stop the Modbus

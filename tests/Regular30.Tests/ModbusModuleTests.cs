@@ -3,9 +3,15 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Runtime.InteropServices;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Regular30.Equipment;
 using Regular30.IO_Modbus;
+using Regular30.Properties;
+using Regular30.Tasks;
+using Regular30.Tasks.Sandbox;
 using UtilityLibraries;
 using Xunit;
 
@@ -108,6 +114,102 @@ namespace Regular30.Tests
             io.EnableOutputs();
             io.SendMessage(SignalManager.CreateWriteQueue(SignalType.Output_SSR2, 1, hw));
             Assert.Equal(1, pulseInput());
+        }
+
+        /// <summary>
+        /// Starts the task as Start does, then drives it as Main's timers do: the Modbus tick queues
+        /// its requests, with outputs held back until its inputs are fresh, and the main tick runs
+        /// it only while they are.
+        /// </summary>
+        private void Drive(ITask task, double seconds)
+        {
+            var hw = (IExternalHardwareTask)task;
+            hw.RefreshExternalHardware();
+            io.EnableOutputs();
+            for (var watch = Stopwatch.StartNew(); watch.Elapsed.TotalSeconds < seconds; Thread.Sleep(250))
+            {
+                io.SetControlInputsReady(hw.ExternalInputsReady);
+                task.Update_ModbusQueue();
+                if (!hw.ExternalInputsReady) continue;
+                for (int k = 0; k < 4; k++) task.RunSimulation();
+                task.Update_SensorReadings();
+                task.RunPID();
+            }
+        }
+
+        // The box as Main builds it for an external task, with the window openers left empty.
+        private Converter Box() => new Converter { ExternalIO = io, OpenTinyCntPID = p => { }, OpenTinySensor = s => { } };
+
+        [Fact]
+        public void HE2ReadsTheModuleAndItsPumpOutputReachesIt()
+        {
+            using (var he2 = new Task_HE2_Flow(Box()))
+            {
+                he2.Show();
+                // Nothing read yet: the task waits and its pump output is held back.
+                Assert.False(he2.ExternalInputsReady);
+                he2.PID1_controller.OutputSignal = 60; // manual output, as typed in the controller window
+                Drive(he2, 6);
+                Assert.True(he2.ExternalInputsReady);
+                // The stand-in's input 1 follows the pump's output 1: the level reading rises.
+                Assert.InRange(he2.Sensor1_Level.Measurement_Value, 10, 20);
+            }
+        }
+
+        [Fact]
+        public void G1ReadsTheModuleAndItsControllerOutputReachesIt()
+        {
+            using (var g1 = new Task_G1_6x4_Extern_IO(Box()))
+            {
+                g1.Show();
+                Assert.False(g1.ExternalInputsReady);
+                g1.xC100_PID.OutputSignal = 40;
+                Drive(g1, 6);
+                Assert.True(g1.ExternalInputsReady);
+                // Output 1 drives the stand-in's input 1, which the PID reads back.
+                Assert.InRange(g1.xC100_PID.PV_ProcessValue, 30, 41);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Main with the module on the port typed into its COM-port box, an external exercise started.
+    /// </summary>
+    public class MainOnModuleTests : IClassFixture<ModuleOnPty>
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private readonly ModuleOnPty pty;
+
+        public MainOnModuleTests(ModuleOnPty pty) { this.pty = pty; }
+
+        static object Field(Main main, string name) =>
+            typeof(Main).GetField(name, Any)?.GetValue(main) ?? typeof(Main).GetProperty(name, Any).GetValue(main);
+
+        static void Call(Main main, string name, params object[] args) =>
+            typeof(Main).GetMethods(Any).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(main, args);
+
+        [Fact]
+        public void ExternalTankLevelRunsOnTheModuleWithStartPressed()
+        {
+            Settings.Default.ShowHelp = false;
+            var main = new Main();
+            main.Show();
+            try
+            {
+                ((ToolStripComboBox)Field(main, "subMenuSettings_Comports")).Text = pty.Com;
+                Call(main, "toolStripComport_TextUpdate", null, EventArgs.Empty);
+                Call(main, "LoadTaskFromDictionary", TaskToRun.eTask_HE1_Level);
+                var he1 = (Task_HE1_level)Field(main, "currentTask");
+                he1.PID1_controller.OutputSignal = 60;
+                // Started as the tank's 3 s port watchdog nears its end after the task's identification.
+                for (var w = Stopwatch.StartNew(); w.ElapsedMilliseconds < 2900;) Application.DoEvents();
+                Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
+                // Main's own timers run while the message loop is pumped.
+                for (var w = Stopwatch.StartNew(); w.ElapsedMilliseconds < 7000 && he1.PID1_controller.PV_ProcessValue < 10;) Application.DoEvents();
+                Assert.Equal("Kör process", ((ToolStripStatusLabel)Field(main, "TStrip_Status")).Text);
+                Assert.InRange(he1.PID1_controller.PV_ProcessValue, 10, 20);
+            }
+            finally { main.Close(); }
         }
     }
 }

@@ -876,6 +876,11 @@ namespace Regular30
             Extern_IO_Input_Settings bigSensorFN = new Extern_IO_Input_Settings(_BigSensor, SettingsBGColor);
             LoadNewBigSettingForm(bigSensorFN, bigSensorFN.SensorTitle + _BigSensor.SensorTitle);
         }
+        private void OpenExtBigSensorForm(Regular30.Equipment.SensorFilter _BigSensor)
+        {
+            Extern_IO_Input_Settings bigSensorFN = new Extern_IO_Input_Settings(_BigSensor, SettingsBGColor);
+            LoadNewBigSettingForm(bigSensorFN, bigSensorFN.SensorTitle + _BigSensor.SensorTitle);
+        }
 
 
         /// <summary>

@@ -16,6 +16,8 @@
 // The inputs follow the outputs: analog input 1 (and the pulse rate, 0-5000 per s at 10 V) and
 // analog input 2 move as first-order lags (2 s) toward analog outputs 1 and 2; thermistor 1 reads
 // a lamp heated by SSR1 or AUX1, which a fan on SSR2 or AUX2 keeps cooler; thermistor 2 lags it.
+// With --tank it is the tank module: analog input 2 is then the flow of the pump on analog output
+// 1, a first-order lag toward it (analog input 1, the level, follows the pump as above).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -29,11 +31,11 @@ namespace IOModule
         {
             if (args.Length < 1)
             {
-                Console.Error.WriteLine("usage: mono IOModule.exe <pty> [-v]   (e.g. /tmp/regular30-module)");
+                Console.Error.WriteLine("usage: mono IOModule.exe <pty> [-v] [--tank]   (e.g. /tmp/regular30-module)");
                 return 2;
             }
-            bool verbose = args.Length > 1 && args[1] == "-v";
-            var module = new Module();
+            bool verbose = Array.IndexOf(args, "-v") > 0;
+            var module = new Module { Tank = Array.IndexOf(args, "--tank") > 0 };
             // A pty opened as a plain file: socat has set it raw, so reads return what has arrived.
             using (var line = new FileStream(args[0], FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
             {
@@ -145,6 +147,7 @@ namespace IOModule
         readonly bool[] coils = new bool[TableSize];         // written by FC05
         readonly Stopwatch clock = Stopwatch.StartNew();
         double lastSeconds;
+        public bool Tank;                                     // analog input 2 is the pump's flow
         double input1V, input2V;                              // what the analog inputs see
         double lampC = AmbientC, secondC = AmbientC;           // what the thermistors see
 
@@ -244,7 +247,7 @@ namespace IOModule
             lastSeconds = now;
 
             input1V += (OutputVolts(OutVoltage1) - input1V) * Lag(dt, 2.0);
-            input2V += (OutputVolts(OutVoltage2) - input2V) * Lag(dt, 2.0);
+            input2V += (OutputVolts(Tank ? OutVoltage1 : OutVoltage2) - input2V) * Lag(dt, 2.0);
 
             bool heat = coils[CoilSsr1] || outputs[OutAux1] != 0;
             bool fan = coils[CoilSsr2] || outputs[OutAux2] != 0;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO.Ports;
 using System.Reflection;
 using System.Threading;
@@ -13,6 +14,8 @@ namespace UtilityLibraries
     public static class SerialPortHost
     {
         private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+        // The threshold of each port that has a thread: a second call only changes it, as on .NET.
+        private static readonly Dictionary<SerialPort, int> Thresholds = new Dictionary<SerialPort, int>();
 
         /// <summary>
         /// Sets the threshold; on Mono it starts a background thread instead that raises the port's
@@ -26,12 +29,18 @@ namespace UtilityLibraries
                 port.ReceivedBytesThreshold = threshold;
                 return;
             }
+            lock (Thresholds)
+            {
+                bool running = Thresholds.ContainsKey(port);
+                Thresholds[port] = threshold;
+                if (running) return;
+            }
             MethodInfo raise = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.Instance | BindingFlags.NonPublic,
                 null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
             var args = (SerialDataReceivedEventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
                 BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null);
             bool disposed = false;
-            port.Disposed += (s, e) => disposed = true;
+            port.Disposed += (s, e) => { disposed = true; lock (Thresholds) Thresholds.Remove(port); };
             var pump = new Thread(() =>
             {
                 int waiting = 0;
@@ -42,7 +51,9 @@ namespace UtilityLibraries
                         int count = port.IsOpen ? port.BytesToRead : 0;
                         // Raised once per arrival, like .NET: bytes a handler left unread do not
                         // raise it again until more come.
-                        if (count >= threshold && count > waiting)
+                        int least;
+                        lock (Thresholds) Thresholds.TryGetValue(port, out least);
+                        if (count >= least && count > waiting)
                             raise.Invoke(port, new object[] { args });
                         waiting = port.IsOpen ? port.BytesToRead : 0;
                     }

@@ -19,19 +19,23 @@ namespace Regular30.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
 
-        static object Field(Main main, string name) =>
+        internal static object Field(Main main, string name) =>
             typeof(Main).GetField(name, Any)?.GetValue(main) ?? typeof(Main).GetProperty(name, Any).GetValue(main);
 
-        static object Call(Main main, string name, params object[] args) =>
+        internal static object Call(Main main, string name, params object[] args) =>
             typeof(Main).GetMethods(Any).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(main, args);
 
-        /// <summary>Opens Main as Program.Main does, without the start guide's modal window.</summary>
-        static Main Open()
+        /// <summary>
+        /// Opens Main as Program.Main does, without the start guide's modal window, runs the test
+        /// and closes it as the user does (closing also closes its I/O, which is shared).
+        /// </summary>
+        internal static void WithMain(Action<Main> test)
         {
             Settings.Default.ShowHelp = false;
             var main = new Main();
             main.Show();
-            return main;
+            try { test(main); }
+            finally { main.Close(); }
         }
 
         static void Tick(Main main, int ticks)
@@ -51,7 +55,7 @@ namespace Regular30.Tests
         [Fact]
         public void StartsWithTheStartTaskAsADemoUser()
         {
-            using (var main = Open())
+            WithMain(main =>
             {
                 Assert.Equal(TaskToRun.eTask_T1_Level, Field(main, "ActiveTask"));
                 Assert.IsType<Task_T1_Level>(Field(main, "currentTask"));
@@ -61,13 +65,13 @@ namespace Regular30.Tests
                 var menu = (MenuStrip)Field(main, "MainMenu");
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Available);
                 Assert.False(menu.Items.Find("menuBasic", true).FirstOrDefault()?.Available ?? false);
-            }
+            });
         }
 
         [Fact]
         public void EveryMenuTaskOpensAndRunsWithStartPressed()
         {
-            using (var main = Open())
+            WithMain(main =>
             {
                 var tasks = ((IDictionary)Field(main, "taskConfigs")).Keys.Cast<TaskToRun>().ToList();
                 foreach (var task in tasks)
@@ -86,13 +90,13 @@ namespace Regular30.Tests
                     if ((bool)Field(main, "run"))
                         Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
                 }
-            }
+            });
         }
 
         [Fact]
         public void SpeedMenuSetsTheSimulationSpeedAndTheTimer()
         {
-            using (var main = Open())
+            WithMain(main =>
             {
                 Call(main, "Hast50xToolStripMenuItem_Click", null, EventArgs.Empty);
                 var timer = (Timer)Field(main, "MainTimer");
@@ -101,15 +105,15 @@ namespace Regular30.Tests
                 Call(main, "Hast2xToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal(500, timer.Interval);
                 Assert.Equal(1, SimulationSpeed.BaseTimerSpeedFactor);
-            }
+            });
         }
 
         [Fact]
         public void CtrlSOnTheChartWritesTheCsvOfThePlottedSeries()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
-            int series;
-            using (var main = Open())
+            int series = 0;
+            WithMain(main =>
             {
                 Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
                 Tick(main, 3);
@@ -128,7 +132,7 @@ namespace Regular30.Tests
                 answer.Start();
                 Call(main, "MainChart_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.S));
                 answer.Dispose();
-            }
+            });
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.StartsWith("Tid;", lines[0]);

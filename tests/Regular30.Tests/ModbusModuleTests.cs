@@ -177,39 +177,28 @@ namespace Regular30.Tests
     /// </summary>
     public class MainOnModuleTests : IClassFixture<ModuleOnPty>
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly ModuleOnPty pty;
 
         public MainOnModuleTests(ModuleOnPty pty) { this.pty = pty; }
 
-        static object Field(Main main, string name) =>
-            typeof(Main).GetField(name, Any)?.GetValue(main) ?? typeof(Main).GetProperty(name, Any).GetValue(main);
-
-        static void Call(Main main, string name, params object[] args) =>
-            typeof(Main).GetMethods(Any).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(main, args);
-
         [Fact]
         public void ExternalTankLevelRunsOnTheModuleWithStartPressed()
         {
-            Settings.Default.ShowHelp = false;
-            var main = new Main();
-            main.Show();
-            try
+            MainWindowTests.WithMain(main =>
             {
-                ((ToolStripComboBox)Field(main, "subMenuSettings_Comports")).Text = pty.Com;
-                Call(main, "toolStripComport_TextUpdate", null, EventArgs.Empty);
-                Call(main, "LoadTaskFromDictionary", TaskToRun.eTask_HE1_Level);
-                var he1 = (Task_HE1_level)Field(main, "currentTask");
+                ((ToolStripComboBox)MainWindowTests.Field(main, "subMenuSettings_Comports")).Text = pty.Com;
+                MainWindowTests.Call(main, "toolStripComport_TextUpdate", null, EventArgs.Empty);
+                MainWindowTests.Call(main, "LoadTaskFromDictionary", TaskToRun.eTask_HE1_Level);
+                var he1 = (Task_HE1_level)MainWindowTests.Field(main, "currentTask");
                 he1.PID1_controller.OutputSignal = 60;
                 // Started as the tank's 3 s port watchdog nears its end after the task's identification.
                 for (var w = Stopwatch.StartNew(); w.ElapsedMilliseconds < 2900;) Application.DoEvents();
-                Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
+                MainWindowTests.Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
                 // Main's own timers run while the message loop is pumped.
                 for (var w = Stopwatch.StartNew(); w.ElapsedMilliseconds < 7000 && he1.PID1_controller.PV_ProcessValue < 10;) Application.DoEvents();
-                Assert.Equal("Kör process", ((ToolStripStatusLabel)Field(main, "TStrip_Status")).Text);
+                Assert.Equal("Kör process", ((ToolStripStatusLabel)MainWindowTests.Field(main, "TStrip_Status")).Text);
                 Assert.InRange(he1.PID1_controller.PV_ProcessValue, 10, 20);
-            }
-            finally { main.Close(); }
+            });
         }
     }
 }

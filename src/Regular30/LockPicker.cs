@@ -88,9 +88,16 @@ namespace Regular30
         }
 
         /// <summary>
-        /// Ber huvudfönstret att läsa om låsen och visa menyerna därefter (LockPicker.Main.cs).
+        /// Huvudfönstret läser om låsen: först upplåsningssvaret, sedan hela menyuppsättningen.
         /// </summary>
-        partial void RefreshMainMenus();
+        private void RefreshMainMenus()
+        {
+            foreach (Main main in Application.OpenForms.OfType<Main>().ToList())
+            {
+                main.RefreshMenu_Answer();
+                main.ClaimMenues();
+            }
+        }
 
         // ------------------------------------------------------------
         // Licensläget

@@ -134,6 +134,7 @@ namespace Regular30.Tasks
             Sensor2_FlowIn.ExternalReadingAvailable = () => ExternalIO.IsSignalFresh(HW, SignalType.Input_Voltage2, 3000);
             SignalManager.Init(HW);
             ChargePump.ConfigureHardware(HW, SignalType.Output_Voltage1);
+            ChargePump.OutputSignalType = Extern_IO_Output.isOther;
 
             PID1_controller = new Std_PIDController(PID1_Title, PID1_Unit);
         }

@@ -43,24 +43,21 @@ namespace UtilityLibraries
             port.Disposed += (s, e) => { disposed = true; lock (Thresholds) Thresholds.Remove(port); };
             var pump = new Thread(() =>
             {
-                int waiting = 0;
                 while (!disposed)
                 {
                     try
                     {
                         int count = port.IsOpen ? port.BytesToRead : 0;
-                        // Raised once per arrival, like .NET: bytes a handler left unread do not
-                        // raise it again until more come.
+                        // Raised while bytes wait: bytes that arrive just as a handler returns
+                        // would otherwise never raise it, and the rest of a reply would be lost.
                         int least;
                         lock (Thresholds) Thresholds.TryGetValue(port, out least);
-                        if (count >= least && count > waiting)
+                        if (count > 0 && count >= least)
                             raise.Invoke(port, new object[] { args });
-                        waiting = port.IsOpen ? port.BytesToRead : 0;
                     }
                     catch (Exception)
                     {
                         // The port was closed between the check and the read; look again.
-                        waiting = 0;
                     }
                     Thread.Sleep(2);
                 }

@@ -32,6 +32,7 @@ namespace Regular30.Tests
         internal static void WithMain(Action<Main> test)
         {
             Settings.Default.ShowHelp = false;
+            ModuleOnPty.AnswerLineCallsAsDone();
             var main = new Main();
             main.Show();
             try { test(main); }

@@ -22,20 +22,37 @@ namespace Regular30.Tests
     /// </summary>
     public sealed class ModuleOnPty : IDisposable
     {
-        public readonly string Com = Path.Combine(Path.GetTempPath(), "r30test-" + Process.GetCurrentProcess().Id + "-com");
-        private readonly string module = Path.Combine(Path.GetTempPath(), "r30test-" + Process.GetCurrentProcess().Id + "-module");
+        // Each fixture its own link names, so no old pair or port is taken for the next one.
+        private static int fixtures;
+        public readonly string Com;
+        private readonly string module;
         private readonly Process socat, standIn;
 
         [DllImport("__Internal")]
         private static extern void mono_config_parse_memory(string xml);
 
-        public ModuleOnPty()
+        /// <summary>
+        /// Mono's SerialPort sets DTR/RTS and parity when it opens, which a pty refuses; answer both
+        /// as done (the entries start.sh puts in MONO_CONFIG). Mono binds these calls at the first
+        /// port opened in the process, so this must run before any port opens, Main's included
+        /// (Main opens the first system port at start).
+        /// </summary>
+        internal static void AnswerLineCallsAsDone()
         {
-            // Mono's SerialPort sets DTR/RTS and parity when it opens, which a pty refuses; answer both
-            // as done (the entries start.sh puts in MONO_CONFIG). Entries added later are looked up first.
+            if (mapped) return;
+            mapped = true;
             mono_config_parse_memory("<configuration><dllmap dll=\"MonoPosixHelper\"><dllentry dll=\"libc.so.6\" name=\"set_signal\" target=\"isatty\"/>" +
                 "<dllentry dll=\"libc.so.6\" name=\"set_attributes\" target=\"isatty\"/></dllmap>" +
                 "<dllmap dll=\"MonoPosixHelper\" target=\"$mono_libdir/libMonoPosixHelper.so\"/></configuration>");
+        }
+        private static bool mapped;
+
+        public ModuleOnPty()
+        {
+            AnswerLineCallsAsDone();
+            string link = Path.Combine(Path.GetTempPath(), "r30test-" + Process.GetCurrentProcess().Id + "-" + Interlocked.Increment(ref fixtures));
+            Com = link + "-com";
+            module = link + "-module";
             socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={module} pty,raw,echo=0,link={Com}") { UseShellExecute = false });
             for (int i = 0; i < 100 && !(File.Exists(module) && File.Exists(Com)); i++) Thread.Sleep(50);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IOModule.exe");

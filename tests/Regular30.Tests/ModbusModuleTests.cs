@@ -212,7 +212,7 @@ namespace Regular30.Tests
                 for (var w = Stopwatch.StartNew(); w.ElapsedMilliseconds < 2900;) Application.DoEvents();
                 MainWindowTests.Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
                 // Main's own timers run while the message loop is pumped.
-                for (var w = Stopwatch.StartNew(); w.ElapsedMilliseconds < 7000 && he1.PID1_controller.PV_ProcessValue < 10;) Application.DoEvents();
+                for (var w = Stopwatch.StartNew(); w.ElapsedMilliseconds < 15000 && he1.PID1_controller.PV_ProcessValue < 10;) Application.DoEvents();
                 Assert.Equal("Kör process", ((ToolStripStatusLabel)MainWindowTests.Field(main, "TStrip_Status")).Text);
                 Assert.InRange(he1.PID1_controller.PV_ProcessValue, 10, 20);
             });

@@ -45,7 +45,11 @@ namespace Regular30.Tests
                 parent.Add(item);
                 return item;
             }
-            var level = Item(Item(menu.Items, "menuProcess").DropDownItems, "menuProcess_Level");
+            var process = Item(menu.Items, "menuProcess");
+            var level = Item(process.DropDownItems, "menuProcess_Level");
+            var house = Item(process.DropDownItems, "subMenuProcess_HouseModel");
+            var testCases = Item(menu.Items, "menuTestCases").DropDownItems;
+            var pPart = Item(Item(testCases, "menuTestCase_PIDController").DropDownItems, "SubMenuTestCase_PPart");
             var basic = Item(menu.Items, "menuBasic");
             var solution = Item(menu.Items, "menuSolution");
             var analysis = Item(solution.DropDownItems, "menuSolution_Process_Analysis");
@@ -53,7 +57,11 @@ namespace Regular30.Tests
             MenuLicenseSetup.TagMenuClaims(menu);
             MenuLicenseSetup.ApplyMenuVisibility(menu, LockPicker.GetCurrentUserFeatures());
 
-            Assert.True(level.Available && level.Enabled);
+            bool Reachable(ToolStripItem item) => item == null || item.Available && item.Enabled && Reachable(item.OwnerItem);
+            Assert.True(Reachable(level));
+            // Nested items follow their own tags: House model is licensed, the P part is open to demo users.
+            Assert.False(Reachable(house));
+            Assert.True(Reachable(pPart));
             Assert.False(basic.Available);
             Assert.True(solution.Available && analysis.Available);
             Assert.False(analysis.Enabled);

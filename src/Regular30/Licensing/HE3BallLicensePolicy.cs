@@ -104,7 +104,7 @@ namespace Regular30.Licensing
             }
         }
 
-        private static IEnumerable<ToolStripItem> AllItems(ToolStripItemCollection items)
+        internal static IEnumerable<ToolStripItem> AllItems(ToolStripItemCollection items)
         {
             foreach (ToolStripItem item in items)
             {

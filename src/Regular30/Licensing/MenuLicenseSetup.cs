@@ -329,9 +329,8 @@ namespace Regular30.Licensing
         /// </summary>
         private static void SetTag(System.Windows.Forms.MenuStrip menu, string itemName, Feature[] tags)
         {
-            // With searchAllChildren set to true, Find searches every drop-down level, so nested
-            // items can be tagged by name from here.
-            var item = menu.Items.Find(itemName, true).FirstOrDefault() as System.Windows.Forms.ToolStripMenuItem;
+            // Every drop-down level is searched, so nested items can be tagged by name from here.
+            var item = He3BallLicensePolicy.AllItems(menu.Items).FirstOrDefault(i => i.Name == itemName) as System.Windows.Forms.ToolStripMenuItem;
             if (item != null)
             {
                 // The array instance is stored directly, so it should be treated as read-only. The
@@ -431,7 +430,7 @@ namespace Regular30.Licensing
 
             // Phase 4: Special handling for Solution subtree (menuSolution)
             // Solution-menyn visas aldrig för Alluser - endast Reviewer, Developer, JalratraSeller
-            if (mainMenu.Items.Find("menuSolution", true).FirstOrDefault() is System.Windows.Forms.ToolStripMenuItem solutionItem)
+            if (He3BallLicensePolicy.AllItems(mainMenu.Items).FirstOrDefault(i => i.Name == "menuSolution") is System.Windows.Forms.ToolStripMenuItem solutionItem)
             {
                 ApplySolutionRules(solutionItem, effectiveFeatures);
             }

@@ -356,7 +356,8 @@ namespace Regular30
 
             // EventClick is the key object under which Control stores Click delegates in its
             // Events list.
-            FieldInfo f1 = typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic);
+            FieldInfo f1 = typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic)
+                ?? typeof(Control).GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic); // Mono's name
             if (f1 == null)
                 return;
             object obj = f1.GetValue(b);
@@ -423,6 +424,9 @@ namespace Regular30
             StripTaskName.Text = box.TaskName;
             SerialData.SelectedTab = SerialData.TabPages[1];
             ProcessActiveinForm.WindowState = FormWindowState.Maximized;
+            // Mono raises Load again once the form is a child; a Load that sets FormBorderStyle then
+            // drops the child's window manager and Maximized does not stick, so the form fills the tab by docking.
+            if (ProcessActiveinForm.WindowState != FormWindowState.Maximized) ProcessActiveinForm.Dock = DockStyle.Fill;
         }
 
 

@@ -95,6 +95,23 @@ namespace Regular30.Tests
         }
 
         [Fact]
+        public void RelayTaskFillsTheProcessTabAndAStatusCellOpensItsSettings()
+        {
+            WithMain(main =>
+            {
+                Call(main, "LoadTaskFromDictionary", TaskToRun.eTask_R0_Temp_TwoPoint);
+                var task = (Form)Field(main, "currentTask");
+                var tab = (Control)Field(main, "ProcessWindow");
+                Assert.True(task.Left <= 0 && task.Top <= 0 && task.Right >= tab.ClientSize.Width && task.Bottom >= tab.ClientSize.Height, task.Bounds.ToString());
+                // A click on TT-20's value cell does what a click on the table does: the sensor window opens.
+                var table = (Control)task.GetType().GetField("sTable_TT20", Any).GetValue(task);
+                var cell = table.Controls.Cast<Control>().Last();
+                typeof(Control).GetMethod("OnClick", Any).Invoke(cell, new object[] { EventArgs.Empty });
+                Assert.IsType<TinySensor>(Field(main, "TinyActiveForm"));
+            });
+        }
+
+        [Fact]
         public void SpeedMenuSetsTheSimulationSpeedAndTheTimer()
         {
             WithMain(main =>

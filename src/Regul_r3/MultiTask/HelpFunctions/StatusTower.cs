@@ -208,6 +208,9 @@ namespace Regulär3.MultiTask.HelpFunctions
         {
             // Hämta protected-event key
             FieldInfo evtField = typeof(Control).GetField(eventFieldName,
+                BindingFlags.NonPublic | BindingFlags.Static)
+                // Mono names the key ClickEvent where .NET names it EventClick.
+                ?? typeof(Control).GetField(eventFieldName.Substring("Event".Length) + "Event",
                 BindingFlags.NonPublic | BindingFlags.Static);
             // If the private field or property is not found, the step is skipped and cell clicks
             // just do not reach the table's handlers.

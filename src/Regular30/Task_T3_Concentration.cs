@@ -145,6 +145,7 @@ namespace Regular30
 
             PID_QC10.InternalSetpoint = 0;
             PID_QC10.ExternalSetpoint = -1;
+            PID_QC10.NormalDirection = false;
 
             // Process value, measurement and the previous filtered value all start at 100. The
             // filter therefore begins from the same value as the process and not from zero.

@@ -128,6 +128,8 @@ namespace Regular30
         {
             PID_FC72.InternalSetpoint = 0;
             PID_FC72.ExternalSetpoint = -1;
+            PID_FC72.UseExternalSetpoint = true;
+            PID_FC72.ForceInternalSetpoint = false;
 
             // Both flows start at zero with their latency buffers filled with zero, like the
             // sensors.

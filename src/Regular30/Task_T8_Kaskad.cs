@@ -293,6 +293,8 @@ namespace Regular30
             // 7
             PID_FC07.InternalSetpoint = 0;
             PID_FC07.ExternalSetpoint = -1;
+            PID_FC07.UseExternalSetpoint = true;
+            PID_FC07.ForceInternalSetpoint = false;
 
             // 6
             Valve_HV06.ValvePosition = 10;

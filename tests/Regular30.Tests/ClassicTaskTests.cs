@@ -106,6 +106,45 @@ namespace Regular30.Tests
         }
 
         /// <summary>
+        /// Opening QV-10 lowers the concentration, so QC-10 in auto must act in reverse to reach
+        /// its set point (Kc 0.5, as Kc 1 swings on this slow process).
+        /// </summary>
+        [Fact]
+        public void T3ConcentrationSettlesInAuto()
+        {
+            var task = new Task_T3_Concentration(new Converter { OpenTinyCntPID = p => { } });
+            using ((Form)task)
+            {
+                var plot = Load(task, task.PID_QC10, 50);
+                task.PID_QC10.Kc = 0.5;
+                Assert.InRange(Run(task, plot, task.PID_QC10, 400).Last(), 49, 51);
+            }
+        }
+
+        /// <summary>
+        /// FC-07 follows TC-06's output as its set point, and TT-06 reaches TC-06's set point. HV-06
+        /// is opened to 50 %, as at its start of 10 % FC-07 works at the very bottom of FV-07; both
+        /// controllers are tuned for their process (TC-06 Ti 100, FC-07 Kc 0.3 Ti 1).
+        /// </summary>
+        [Fact]
+        public void T8CascadeSlaveFollowsTheMaster()
+        {
+            var task = new Task_T8_Kaskad(new Converter { OpenTinyCntPID = p => { } });
+            using ((Form)task)
+            {
+                var plot = Load(task, task.PID_TC06, 50);
+                task.PID_TC06.Ki = 100;
+                task.PID_FC07.ManualControl = false;
+                task.PID_FC07.Kc = 0.3;
+                task.PID_FC07.Ki = 1;
+                task.Valve_HV06.ValvePosition = 50;
+                var pv = Run(task, plot, task.PID_TC06, 800);
+                Assert.InRange(pv.Last(), 49, 51);
+                Assert.InRange(task.PID_FC07.PV_ProcessValue, task.PID_TC06.OutputSignal - 1, task.PID_TC06.OutputSignal + 1);
+            }
+        }
+
+        /// <summary>
         /// FC-72 on its external set point follows half the wild flow; the load button opens
         /// HV-71, so the set point and the controlled flow rise with it.
         /// </summary>
@@ -116,8 +155,6 @@ namespace Regular30.Tests
             using (var form = (Form)task)
             {
                 var plot = Load(task, task.PID_FC72, 0);
-                task.PID_FC72.UseExternalSetpoint = true;
-                task.PID_FC72.ForceInternalSetpoint = false;
                 var pv = Run(task, plot, task.PID_FC72, 400);
                 double sp = task.Sensor_FT71.Measurement_Value * 0.5;
                 Assert.InRange(pv.Last(), sp - 1, sp + 1);

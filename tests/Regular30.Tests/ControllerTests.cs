@@ -58,5 +58,18 @@ namespace Regular30.Tests
             Assert.Equal(0, tc.RunController(37));
             Assert.Equal(100, tc.RunController(35));
         }
+
+        [Fact]
+        public void TwoPointCoolingSwitchesOnlyOutsideItsBand()
+        {
+            var tc = new TwoPosController("TC20", "°C") { ManualControl = false, Mode = TwoPosController.ControlMode.Cooling };
+            tc.SetStopTemp(56, 2);          // off below 56, on at 58 or above
+            Assert.Equal(0, tc.RunController(57));
+            Assert.Equal(0, tc.RunController(57));
+            Assert.Equal(100, tc.RunController(58));
+            Assert.Equal(100, tc.RunController(56.3));
+            Assert.Equal(100, tc.RunController(56.3));
+            Assert.Equal(0, tc.RunController(55.9));
+        }
     }
 }

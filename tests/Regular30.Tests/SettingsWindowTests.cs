@@ -1,9 +1,11 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Regular30.Equipment;
 using Regular30.Equipment_Settings;
+using Regular30.Tasks;
 using UtilityLibraries;
 using Xunit;
 
@@ -145,6 +147,42 @@ namespace Regular30.Tests
                 Type(w, "FloatCheckForNumbers_KeyPress", "tb_Range_Voltage_Min", "5", "tb_Range_Voltage_Max", "5");
                 Assert.Equal(new[] { 2.0, 8.0 }, new[] { output.Range_Voltage_Min, output.Range_Voltage_Max });
             }
+        }
+
+        [Fact]
+        public void ExternalOutputWindowShowsThePercentAndTheVoltsTheTaskSends()
+        {
+            MainWindowTests.WithMain(main =>
+            {
+                MainWindowTests.Call(main, "LoadTaskFromDictionary", TaskToRun.eTask_HE1_Level);
+                var he1 = (Task_HE1_level)MainWindowTests.Field(main, "currentTask");
+                he1.ChargePump.Range_Voltage_Max = 5;
+                he1.PID1_controller.OutputSignal = 80;  // manual output, as typed in the controller window
+                for (int i = 0; i < 20; i++) he1.RunPID();
+                he1.GetType().GetMethod("Pump_BG_Click", Hidden).Invoke(he1, new object[] { null, EventArgs.Empty });
+                var w = Application.OpenForms.OfType<Extern_IO_Output_Settings>().Single();
+                w.GetType().GetMethod("UI_Timer_Tick", Hidden).Invoke(w, new object[] { null, EventArgs.Empty });
+                Assert.Equal(80.0.ToString("F1") + " %", w.Controls.Find("lb_OutputSignalValue", true)[0].Text);
+                Assert.Equal(4.0.ToString("F2") + " V", w.Controls.Find("lb_OutputVoltageValue", true)[0].Text);
+            });
+        }
+
+        [Fact]
+        public void NoiseLevelSetInASensorWindowGivesNoiseInTheProcess()
+        {
+            MainWindowTests.WithMain(main =>
+            {
+                MainWindowTests.Call(main, "LoadTaskFromDictionary", TaskToRun.eTask_E1_Jalratra_Level);
+                var e1 = (Task_Jalratra_E1_Level)MainWindowTests.Field(main, "currentTask");
+                e1.GetType().GetMethod("lb_FT01_Title_DoubleClick", Hidden).Invoke(e1, new object[] { null, EventArgs.Empty });
+                var w = Application.OpenForms.OfType<Sensor_Settings>().Single();
+                ((ScrollBar)w.Controls.Find("Sbar_MaxNoise", true)[0]).Value = 20;
+                w.GetType().GetMethod("Sbar_MaxNoise_Scroll", Hidden).Invoke(w, new object[] { null, null });
+                w.GetType().GetMethod("Btn_Apply_Click", Hidden).Invoke(w, new object[] { null, EventArgs.Empty });
+                var tank = e1.LC11_Simulation;
+                var noise = Enumerable.Range(0, 50).Select(i => { e1.RunSimulation(); return tank.GetFlowInToMainTank() - tank.Flow_InToMainTank; });
+                Assert.Contains(noise, n => n != 0);
+            });
         }
 
         [Fact]

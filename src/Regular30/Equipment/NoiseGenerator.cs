@@ -31,6 +31,7 @@ namespace Regular30.Equipment
         {
             Min_NoiseLevel = minLevel;
             Max_NoiseLevel = maxLevel;
+            Add_NoiseToSystem = maxLevel > 0;
         }
 
         public void Set_NoiseTimes(int minTime, int maxTime)

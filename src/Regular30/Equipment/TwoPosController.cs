@@ -130,10 +130,10 @@ namespace Regular30.Equipment
                 }
                 else // Cooling mode
                 {
-                    if (latchState == false && ProcessValue >= Setpoint)
+                    if (latchState == false && ProcessValue >= StartTemp)
                         latchState = true;     // Slå på kyla
 
-                    else if (latchState == true && ProcessValue < StartTemp)
+                    else if (latchState == true && ProcessValue < Setpoint)
                         latchState = false;    // Slå av kyla
                 }
 

@@ -98,8 +98,9 @@ namespace Regular30.Equipment_Settings
                 LoadSettings();
             }
 
-            lb_OutputSignalValue.Text = output.OutputSignal.ToString("F1") + " %";
-            lb_OutputVoltageValue.Text = output.MapOutputValue(output.OutputSignal).ToString("F2") + " V";
+            // The task keeps the volts it sends in OutputSignal; the percent is mapped back from them.
+            lb_OutputSignalValue.Text = (output.OutputSignal == 0 ? 0 : (output.OutputSignal - output.Range_Voltage_Min) * 100.0 / (output.Range_Voltage_Max - output.Range_Voltage_Min)).ToString("F1") + " %";
+            lb_OutputVoltageValue.Text = output.OutputSignal.ToString("F2") + " V";
         }
 
         private void tb_Range_TextChanged(object sender, EventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
@@ -38,18 +39,17 @@ namespace Regular30.PopUp_and_Info
                 if (printDialog.ShowDialog() != DialogResult.OK)
                     return;
 
-                // Högsta upplösningen hos den valda skrivaren; skrivare utan upplösningslista
-                // behåller sin standard.
-                PrinterResolution maxResolution = Main.GetMaxResolution(pd);
-                if (maxResolution != null)
-                    pd.DefaultPageSettings.PrinterResolution = maxResolution;
-                pd.DefaultPageSettings.Landscape = true;
-
                 _textInfo = textInfo;
                 _chartImage = _getChartImage();
                 pd.PrintPage += Pd_PrintPage;
                 try
                 {
+                    // Högsta upplösningen hos den valda skrivaren; skrivare utan upplösningslista
+                    // behåller sin standard.
+                    PrinterResolution maxResolution = Main.GetMaxResolution(pd);
+                    if (maxResolution != null)
+                        pd.DefaultPageSettings.PrinterResolution = maxResolution;
+                    pd.DefaultPageSettings.Landscape = true;
                     pd.Print();
                 }
                 catch (Exception ex)
@@ -79,8 +79,15 @@ namespace Regular30.PopUp_and_Info
                 float width = _chartImage.Width * scale;
                 float height = _chartImage.Height * scale;
                 e.Graphics.DrawImage(_chartImage, area.Left, area.Top, width, height);
-                e.Graphics.DrawString(text, font, Brushes.Black,
-                    new RectangleF(area.Left, area.Top + height + 10, area.Width, textSize.Height));
+                // Texten fylls som figur: Mono lägger DrawString på skrivaren i punkter i stället för
+                // sidans 1/100 tum, alltså nedanför sidan.
+                using (GraphicsPath path = new GraphicsPath())
+                {
+                    path.AddString(text, font.FontFamily, (int)font.Style, font.SizeInPoints * 100 / 72,
+                        new RectangleF(area.Left, area.Top + height + 10, area.Width, textSize.Height),
+                        StringFormat.GenericDefault);
+                    e.Graphics.FillPath(Brushes.Black, path);
+                }
             }
             e.HasMorePages = false;
         }

@@ -8,6 +8,7 @@ using OxyPlot.WindowsForms;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -157,6 +158,7 @@ namespace Regular30
                 }
             }
 
+            int serieIndex = 0;
             foreach (var s in plotModel.Series)
             {
                 if (s is LineSeries lineSeries)
@@ -166,15 +168,16 @@ namespace Regular30
                     {
                         double x = p.X;
                         double y = p.Y;
-                        if (i >= serieData.Count)
+                        if (serieIndex >= serieData.Count)
                             serieData.Add(new List<string>());
 
-                        if (i == 0)
-                            xValues.Add($"{x}");
+                        if (serieIndex == 0)
+                            xValues.Add(x.ToString(CultureInfo.InvariantCulture));
 
-                        serieData[i].Add($"{y}");
+                        serieData[serieIndex].Add(y.ToString(CultureInfo.InvariantCulture));
                         i++;
                     }
+                    serieIndex++;
                 }
             }
 
@@ -524,6 +527,8 @@ namespace Regular30
                         }
                     }
                 }
+                if (minY > maxY)
+                    return;
                 // Adds 10 percent of the span on each side. For example, data from 20 to 80 is
                 // zoomed to 14 to 86.
                 double paddingy = (maxY - minY) * 0.1;
@@ -553,6 +558,8 @@ namespace Regular30
                         }
                     }
                 }
+                if (minX > maxX)
+                    return;
                 // Adds 10 percent of the span on each side. For example, X from 0 to 300 is zoomed
                 // to -30 to 330.
                 double padding = (maxX - minX) * 0.1;

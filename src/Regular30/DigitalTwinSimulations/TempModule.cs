@@ -242,8 +242,8 @@ namespace Regular30.DigitalTwinSimulations
 
             if (readIndex > delayTime + 1)
                 readIndex = 1;
-            if (writeIndex > delayTime + 1)
-                writeIndex = 1;
+            if (writeIndex >= delayBuffer.Length)
+                writeIndex = 0;
         }
 
     }

@@ -51,13 +51,16 @@ namespace Regular30.Tests
         public void R3RelaysDriveTheShuntValveIntoTheTwoPointBand()
         {
             var r3 = new Task_R3_RelayValves(Box());
-            Run(r3, 1500, () => r3.TempContr_TC30.ManualControl = false);
+            Run(r3, 0, () => r3.TempContr_TC30.ManualControl = false);
+            // Half open, the valve mixes the 75 °C supply to 65 °C, lagged a fifth toward 20 °C.
+            Assert.Equal(56, r3.SupplyTemperature, 6);
             double low = 99, high = 0;
-            for (int i = 0; i < 300; i++)
+            for (int i = 0; i < 1800; i++)
             {
                 for (int k = 0; k < 4; k++) r3.RunSimulation();
                 r3.Update_SensorReadings();
                 r3.RunPID();
+                if (i < 1500) continue;
                 low = System.Math.Min(low, r3.TempContr_TC30.ProcessValue);
                 high = System.Math.Max(high, r3.TempContr_TC30.ProcessValue);
             }

@@ -51,7 +51,7 @@ namespace Regular30.Equipment
         /// </summary>
         private double GetBaseTempAB()
         {
-            return (6500 - 85 * ValveSignal) / (100 - ValveSignal);
+            return (7500 - 85 * ValveSignal) / (100 - ValveSignal);
         }
 
         public double GetTempAB()

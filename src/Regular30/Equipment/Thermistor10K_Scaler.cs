@@ -24,7 +24,7 @@ namespace Regular30.Equipment
                 return 0;
 
             if (adcValue >= AdcMaxValue)
-                adcValue = AdcMaxValue;
+                return 0;
 
             // Calc Ux
             double vx = ((double)adcValue * Vcc) / (double)AdcMaxValue;

@@ -134,9 +134,9 @@ namespace Regular30
         {
             cbox_SelectInput.Visible = !Hidelist;
             lb_SelectInput.Visible = !Hidelist;
-            // Setting index 0 on each load raises SelectedIndexChanged when the index differs.
-            // That writes 0 to sensor.Sensornbr.
-            cbox_SelectInput.SelectedIndex = 0;
+            // The sensor's current input is selected on each load. The SelectedIndexChanged this
+            // raises is ignored while isLoadingValues is set.
+            cbox_SelectInput.SelectedIndex = sensor.Sensornbr < cbox_SelectInput.Items.Count ? sensor.Sensornbr : 0;
         }
 
         private void ForceUpdate()
@@ -1067,6 +1067,9 @@ namespace Regular30
 
         private void cbox_SelectInput_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (isLoadingValues)
+                return;
+
             // This writes straight to the live sensor without waiting for Apply.
             sensor.Sensornbr = (byte)cbox_SelectInput.SelectedIndex;
         }

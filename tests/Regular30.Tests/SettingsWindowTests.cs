@@ -168,6 +168,18 @@ namespace Regular30.Tests
         }
 
         [Fact]
+        public void ExternalInputWindowKeepsTheSensorsInput()
+        {
+            var sensor = new Sensor("FT-14", "l/min") { Sensornbr = 1, HideSelectInput = false };
+            using (var w = new Extern_IO_Input_Settings(sensor, Color.White))
+            {
+                w.GetType().GetMethod("Extern_Sensor_Settings_Load", Hidden).Invoke(w, new object[] { w, EventArgs.Empty });
+                Assert.Equal(1, sensor.Sensornbr);
+                Assert.Equal("Ingång 2", w.Controls.Find("cbox_SelectInput", true)[0].Text);
+            }
+        }
+
+        [Fact]
         public void NoiseLevelSetInASensorWindowGivesNoiseInTheProcess()
         {
             MainWindowTests.WithMain(main =>

@@ -106,6 +106,13 @@ namespace Regular30
 
         private void ApplyNewSettings()
         {
+            double parsedValue;
+            if (!double.TryParse(tb_MinValue.Text, out parsedValue) || !double.TryParse(tb_MaxValue.Text, out parsedValue)
+                || !double.TryParse(tb_Constant.Text, out parsedValue) || !double.TryParse(tb_Kvot.Text, out parsedValue))
+            {
+                return;
+            }
+
             double settingValue = Convert.ToDouble(tb_MinValue.Text);
             _FX_Function.FX_MinValue = settingValue;
 

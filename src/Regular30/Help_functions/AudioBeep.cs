@@ -116,18 +116,20 @@ namespace Regular30.Help_functions
                 using (readerStream)
                 using (var resampler = new WaveChannel32(readerStream))
                 {
-                    // WaveChannel32 turns the source into 32-bit float stereo at the source's own
-                    // sample rate, and that is the format stored for playback.
-                    WaveFormat = resampler.WaveFormat;
+                    // WaveChannel32 turns the source into 32-bit float stereo, which is resampled to
+                    // 44.1 kHz when needed, and that is the format stored for playback.
+                    ISampleProvider sampleProvider = resampler.ToSampleProvider();
+                    if (sampleProvider.WaveFormat.SampleRate != 44100)
+                        sampleProvider = new WdlResamplingSampleProvider(sampleProvider, 44100);
+                    WaveFormat = sampleProvider.WaveFormat;
                     // Cap the preallocation to avoid unnecessary large initial allocations
-                    int maxSamplesCount = resampler.WaveFormat.SampleRate * resampler.WaveFormat.Channels * 10; // Maximum samples count for 10 seconds of audio
+                    int maxSamplesCount = WaveFormat.SampleRate * WaveFormat.Channels * 10; // Maximum samples count for 10 seconds of audio
                     // Length is in bytes and each float sample is 4 bytes, so Length/4 is the
                     // sample count used to size the list.
                     var samplesList = new List<float>(Math.Min((int)(resampler.Length / 4), maxSamplesCount));
                     // The buffer holds one second of audio per read.
                     float[] buffer = new float[resampler.WaveFormat.SampleRate * resampler.WaveFormat.Channels];
                     int samplesRead;
-                    var sampleProvider = resampler.ToSampleProvider();
                     while ((samplesRead = sampleProvider.Read(buffer, 0, buffer.Length)) > 0 && samplesList.Count < maxSamplesCount)
                     {
                         // Only copies up to the cap, so the last chunk may be partly dropped.

@@ -41,6 +41,19 @@ namespace Regular30.Tests
         }
 
         [Fact]
+        public void MiniChartFollowsLiveDataAfterItsZoomIsReset()
+        {
+            var chart = new Regular30.Help_functions.MiniChartHandler(250);
+            chart.CreateSeries(new Regular30.Help_functions.MiniChartHandler.SeriesInfo("PV"));
+            chart.EnableZoom(true);         // as the sensor windows set it
+            chart.ResetZoom();
+            for (int i = 0; i < 300; i++) chart.AddData(i);
+            ((OxyPlot.IPlotModel)chart.PlotModel).Update(true);
+            var x = chart.PlotModel.Axes[0].IsHorizontal() ? chart.PlotModel.Axes[0] : chart.PlotModel.Axes[1];
+            Assert.Equal(new[] { 50.0, 300.0 }, new[] { x.ActualMinimum, x.ActualMaximum });
+        }
+
+        [Fact]
         public void DataRecordingSavesOnlyAChangedValue()
         {
             var rec = new DataRecording();

@@ -164,7 +164,11 @@ namespace Regular30.Help_functions
             controller.BindMouseDown(OxyMouseButton.Middle, ZoomRectangleCommand);
 
             // Återställ zoom med Ctrl + vänsterklick
-            controller.BindMouseDown(OxyMouseButton.Left, OxyModifierKeys.Control, PlotCommands.ResetAt);
+            controller.BindMouseDown(OxyMouseButton.Left, OxyModifierKeys.Control, new DelegateViewCommand<OxyMouseDownEventArgs>((view, ctrl, args) =>
+            {
+                userZoomed = false;
+                PlotCommands.ResetAt.Execute(view, ctrl, args);
+            }));
 
             // Återställ zoom med tangentbordet A
             ResetZoomCommand = new DelegateViewCommand<OxyKeyEventArgs>((view, ctrl, args) =>
@@ -338,9 +342,9 @@ namespace Regular30.Help_functions
                 yAxis.Minimum = axisYMin;
                 yAxis.Maximum = axisYMax;
 
-                // Minimum/Maximum are set and Zoom is also called, so any earlier user zoom gets
-                // overridden.
-                xAxis.Zoom(axisXMin, axisXMax);
+                // Minimum/Maximum are set, the X view is reset and Y is zoomed, so any earlier user
+                // zoom gets overridden.
+                xAxis.Reset();
                 yAxis.Zoom(axisYMin, axisYMax);
 
                 SetNiceAxisSteps(axisXMin, axisXMax, axisYMin, axisYMax);
@@ -355,7 +359,7 @@ namespace Regular30.Help_functions
             yAxis.Minimum = defaultYAxisMinimum;
             yAxis.Maximum = defaultYAxisMaximum;
 
-            xAxis.Zoom(0, maxPoints);
+            xAxis.Reset();
             yAxis.Zoom(defaultYAxisMinimum, defaultYAxisMaximum);
 
             SetNiceAxisSteps(0, maxPoints, defaultYAxisMinimum, defaultYAxisMaximum);

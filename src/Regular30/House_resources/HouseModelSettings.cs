@@ -55,8 +55,8 @@ namespace Regular30.House_resources
         }
         public double Get_Building_TotalEnergyNeed(double TempInside, double TempOutside, double SolarEnergy)
         {
-            // Solar gain is added to the losses, not subtracted, so more sun raises the result.
-            return Get_Solar_EnergyAddition(SolarEnergy) + Get_Building_TotalLosses(TempInside, TempOutside);
+            // Solar gain is subtracted from the losses, so more sun lowers the result.
+            return Get_Building_TotalLosses(TempInside, TempOutside) - Get_Solar_EnergyAddition(SolarEnergy);
         }
         /// <summary>
         /// Beräknar byggnadens värmeförluster (E_perimeter)[W]

@@ -43,7 +43,16 @@ namespace Regular30.Tests
         public void House10HeatPumpHoldsTheRoomAtItsSetpoint()
         {
             var house = new Task_House_10_Simple(Box());
-            Run(house, 1500, () => house.TC10_PID.ManualControl = false);
+            Run(house, 1, () => house.TC10_PID.ManualControl = false);
+            // A cycle is four simulated minutes, in which the building's heat store moves the room
+            // by hundredths of a degree.
+            Assert.InRange(house.Room_Sensor.Measurement_Value, 19.9, 20.1);
+            for (int i = 0; i < 3000; i++)
+            {
+                for (int k = 0; k < 4; k++) house.RunSimulation();
+                house.Update_SensorReadings();
+                house.RunPID();
+            }
             Assert.InRange(house.Room_Sensor.Measurement_Value, 21.5, 22.5);
         }
 

@@ -54,9 +54,9 @@ namespace Regular30.House_resources
         /// </summary>
         public static double Get_NewThermalTemperature(double BuildingThermalLosses, double NewAddedEnergy, double BuildingVolyme, byte BuildingType)
         {
-            double ThermalCapacity = Get_Building_ThermalCapacity(BuildingVolyme, BuildingType);
+            double ThermalCapacity = Get_Building_ThermalCapacity(BuildingVolyme, BuildingType) * 1000.0; // kJ/K till J/K
 
-            // Example: (5000 − 4000) / 115000 × 60 ≈ 0.52 per step for wood at 100 m³.
+            // Example: (5000 − 4000) / 115000000 × 60 ≈ 0.00052 per step for wood at 100 m³.
             return ((NewAddedEnergy - BuildingThermalLosses) / ThermalCapacity) * 60; // tiden är 60s
         }
 

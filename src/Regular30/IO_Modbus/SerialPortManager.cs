@@ -111,6 +111,7 @@ namespace Regular30.IO_Modbus
                     // not delivered twice after reopening.
                     serialPort.DataReceived -= SerialPort_DataReceived;
                     serialPort.DataReceived += SerialPort_DataReceived;
+                    lastActivityTime = DateTime.Now;
                     serialPort.Open();
                     PortIsOpen = true;
                     // Status messages also go out through ErrorOccurred, so listeners see

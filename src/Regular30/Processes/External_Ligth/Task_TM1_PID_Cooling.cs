@@ -481,9 +481,8 @@ namespace Regular30.Processes.External_Ligth {
             ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX2].NewValue = (ushort)((Relay_TO21.GetRelayState<Boolean>()) ? 255 : 0);
 
             ExternHardw_Queue[(int)ModbusQueueIndex.Output_SSR1].NewValue = (ushort)((Relay_TO20.GetRelayState<Boolean>()) ? 255 : 0);
-            // SSR2 gets the raw PID output, cast to ushort. The cast truncates the fraction, so
-            // 42.9 becomes 42.
-            ExternHardw_Queue[(int)ModbusQueueIndex.Output_SSR2].NewValue = (ushort)PID_TC20.OutputSignal;
+            // SSR2 gets the PID output, scaled from 0-100 % to the 0-255 range.
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_SSR2].NewValue = ScaleToByte(PID_TC20.OutputSignal);
         } // function: RunPID
         
         /// <summary>

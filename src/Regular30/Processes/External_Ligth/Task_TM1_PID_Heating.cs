@@ -292,10 +292,9 @@ namespace Regular30.Processes.External_Ligth
             // cycle.
             ExternHardw_Queue[4].NewValue = (ushort)(Relay_TO20.GetRelayState<bool>() ? 255 : 0);
             ExternHardw_Queue[5].NewValue = (ushort)(Relay_TO21.GetRelayState<bool>() ? 255 : 0);
-            // SSR1 gets the PID output cast straight to ushort, so the fraction is dropped: 37.8
-            // is written as 37. ScaleToByte is not applied here, unlike the AUX and SSR2 channels,
-            // which get either 255 or 0.
-            ExternHardw_Queue[2].NewValue = (ushort)(PID_TC20.OutputSignal);
+            // SSR1 gets the PID output scaled from 0..100 to 0..255 by ScaleToByte, unlike the AUX
+            // and SSR2 channels, which get either 255 or 0.
+            ExternHardw_Queue[2].NewValue = ScaleToByte(PID_TC20.OutputSignal);
             ExternHardw_Queue[3].NewValue = (ushort)(Relay_TO21.GetRelayState<bool>() ? 255 : 0);
         }
 

@@ -517,6 +517,7 @@ HardwareTaskBinding.Refresh(ExternalIO, ref HW, ref hardwareGeneration, ExternHa
             this.btn_ShowHelpPage.Size = new System.Drawing.Size(52, 52);
             this.btn_ShowHelpPage.TabIndex = 330;
             this.btn_ShowHelpPage.UseVisualStyleBackColor = false;
+            this.btn_ShowHelpPage.Click += new System.EventHandler(this.btn_ShowHelpPage_Click);
             // 
             // MiniChart
             // 

@@ -40,7 +40,8 @@ namespace Regular30
         {
             try
             {
-                string userConfigPath = System.IO.Path.Combine(Application.LocalUserAppDataPath, "user.config");
+                string userConfigPath = System.Configuration.ConfigurationManager.OpenExeConfiguration(
+                    System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
                 if (!System.IO.File.Exists(userConfigPath))
                     return;
 

@@ -147,8 +147,8 @@ namespace Regular30
                 // there throws.
                 Sbar_MaxNoise.Value = ClampScrollBarValue(Sbar_MaxNoise, (int)Math.Round(_NoiseSetting.Max_NoiseLevel));
                 Sbar_NoiseTime.Value = ClampScrollBarValue(Sbar_NoiseTime, _NoiseSetting.Max_NoiseTime);
-                // Not clamped; Sbar_FilterTime accepts 1 to 60 only.
-                Sbar_FilterTime.Value = _SensorFilter.FilterFactor;
+                // Sbar_FilterTime accepts 1 to 60 only.
+                Sbar_FilterTime.Value = ClampScrollBarValue(Sbar_FilterTime, _SensorFilter.FilterFactor);
                 Sbar_SensorCloggTime.Value = ClampScrollBarValue(Sbar_SensorCloggTime, Convert.ToInt16(_SensorFilter.TK1));
                 Sbar_SensorDelay.Value = ClampScrollBarValue(Sbar_SensorDelay, _SensorFilter.SystemLatency);
 

@@ -75,6 +75,8 @@ namespace Regular30
             }
             // Grouping starts from the tick of element 1, so at least two points are required.
             ulong mainLoopTick = LoggDataArray[1].MainLoopTick;
+            numArray[0, 0] = LoggDataArray[1].TimeStamp.ToOADate();
+            numArray[0, 1] = LoggDataArray[1].MainLoopTick;
             // The last two points are never visited.
             for (int j = 0; j < (LoggDataArray.GetLength(0) - 2); j++)
             {
@@ -95,6 +97,11 @@ namespace Regular30
                     mainLoopTick = LoggDataArray[j + 1].MainLoopTick;
                     numArray[num, 0] = LoggDataArray[j].TimeStamp.ToOADate();
                     numArray[num, 1] = LoggDataArray[j].MainLoopTick;
+                    int newColumnPos = this.GetColumnPos(abrrevations, LoggDataArray[j].Sort_ID);
+                    if (newColumnPos != 0)
+                    {
+                        numArray[num, newColumnPos] = LoggDataArray[j].Value;
+                    }
                 }
             }
             return this.ResizeArray<double>(numArray, num + 2, NbrUniqe + 2);
@@ -164,7 +171,7 @@ namespace Regular30
 
         /// <summary>
         /// Maps each distinct Sort_ID, in order of first appearance, to a column starting at 2. The
-        /// last distinct ID gets no entry, and unused slots stay zero.
+        /// unused slots stay zero.
         /// </summary>
         public ColumAbrrevation[] Abbreviation(DataPointSet[] LoggDataArray, int NbrUniqe)
         {
@@ -180,7 +187,7 @@ namespace Regular30
                         list.Add(LoggDataArray[j].Sort_ID);
                     }
                 }
-                for (int i = 0; i < (list.Count - 1); i++)
+                for (int i = 0; i < list.Count; i++)
                 {
                     abrrevationArray[i].Sort_ID = list[i];
                     abrrevationArray[i].Array_ID = i + 2;

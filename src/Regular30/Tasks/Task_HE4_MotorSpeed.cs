@@ -316,7 +316,9 @@ namespace Regular30.Tasks
             {
                 // Reloading the resource gives a fresh dial face on each update, so the earlier
                 // needle does not stay drawn underneath the new one.
+                Image oldImage = pBox_Speed.Image;
                 pBox_Speed.Image = Properties.Resources.Speedometer;
+                oldImage.Dispose();
                 // The needle is drawn on a blank bitmap of the same size and then composited over
                 // the dial. Its transparent background leaves the dial visible.
                 Bitmap newImage = new Bitmap(pBox_Speed.Image.Width, pBox_Speed.Image.Height);
@@ -327,6 +329,7 @@ namespace Regular30.Tasks
                 {
                     g.DrawImage(newImage, new Point(0, 0));
                 }
+                newImage.Dispose();
                 pBox_Speed.Refresh();
 
             }

@@ -287,11 +287,11 @@ namespace Regular30.Tasks
             TotalRadiator = TotalRadiator + radiator4.CalculatePower(CalculatedSupply);
 
             // Demand is multiplied by 1000 before the call. Heat input is the compressor capacity
-            // at the current output plus the scaled solar value. The result is a temperature
-            // change that is added each step.
+            // at the current output plus the scaled solar value converted back to watts. The
+            // result is a temperature change that is added each step.
             Room_Sensor.Measurement_Value +=
                 Regular30.House_resources.HouseThermalMass.Get_NewThermalTemperature(currentDemand * 1000, 
-                Compressor.GetHeatCapacity(TC11_PID.OutputSignal) + SolarRadiation, 
+                Compressor.GetHeatCapacity(TC11_PID.OutputSignal) + SolarRadiation * 1000, 
                 BuildingPreference.House_Building_ThermalVolyme, BuildingPreference.House_Building_Type);
 
             CalculatedSupply = 25;

@@ -342,9 +342,9 @@ namespace Regular30.Tasks
             SignalPlot.AddValueToSerie(DataPlott_Plot.Parent, HistorySeries[Cnt++].SerieNbr, SignalPlot.ChartCnt, Sensor2_FlowIn.Measurement_Value, false);
 
 
-            // The developer series exist only if they were unlocked when the chart was created.
-            // Unlocking later would index empty slots.
-            if (LockPicker.GetUnlockDevelopers())
+            // The developer series exist only if they were unlocked when the chart was created;
+            // after a later unlock their slots are empty and skipped.
+            if (LockPicker.GetUnlockDevelopers() && HistorySeries[Cnt] != null)
             {
                 SignalPlot.AddValueToSerie(DataPlott_Plot.Parent, HistorySeries[Cnt++].SerieNbr, SignalPlot.ChartCnt, Sensor1_Level.InputAsAdValueReading, false);
                 SignalPlot.AddValueToSerie(DataPlott_Plot.Parent, HistorySeries[Cnt++].SerieNbr, SignalPlot.ChartCnt, Sensor2_FlowIn.InputAsAdValueReading, false);

@@ -445,9 +445,9 @@ namespace Regular30.Tasks
             SignalPlot.AddValueToSerie(LC11_Plot.Parent, HistorySeries[serieID++].SerieNbr, SignalPlot.ChartCnt, ChargePump.Speed, false);
 
             // The three developer series exist only if LockPicker reported unlocked when the
-            // series were created. Both checks must agree, or HistorySeries holds no entry at
-            // these positions.
-            if (LockPicker.GetUnlockDevelopers() == true)
+            // series were created; an unlock after that leaves these positions empty, and they
+            // are skipped.
+            if (LockPicker.GetUnlockDevelopers() == true && HistorySeries[serieID] != null)
             {
                 SignalPlot.AddValueToSerie(LC11_Plot.Parent, HistorySeries[serieID++].SerieNbr, SignalPlot.ChartCnt, LC11_Simulation.MainTank_Volume, false);
                 SignalPlot.AddValueToSerie(LC11_Plot.Parent, HistorySeries[serieID++].SerieNbr, SignalPlot.ChartCnt, LC11_Simulation.SumpTank_Volume, false);

@@ -411,9 +411,8 @@ namespace Regular30.Tasks
             SignalPlot.AddValueToSerie(LC11_Plot.Parent, HistorySeries[ch++].SerieNbr, SignalPlot.ChartCnt, Sensor_FlowOUT.GetProcessValue(), false);
             SignalPlot.AddValueToSerie(LC11_Plot.Parent, HistorySeries[ch++].SerieNbr, SignalPlot.ChartCnt, P14_Pump.Speed, false);
             // The three volume and overflow series exist only when the developer unlock was active
-            // at chart creation. If the flag changes after that, these slots no longer match what
-            // was created.
-            if (LockPicker.GetUnlockDevelopers())
+            // at chart creation; after a later unlock their slots are empty and skipped.
+            if (LockPicker.GetUnlockDevelopers() && HistorySeries[ch] != null)
             {
                 SignalPlot.AddValueToSerie(LC11_Plot.Parent, HistorySeries[ch++].SerieNbr, SignalPlot.ChartCnt, FC14_Simulation.MainTank_Volume, false);
                 SignalPlot.AddValueToSerie(LC11_Plot.Parent, HistorySeries[ch++].SerieNbr, SignalPlot.ChartCnt, FC14_Simulation.SumpTank_Volume, false);

@@ -655,10 +655,10 @@ namespace Regular30.Tasks
 
         private void CBox_UseFlowOUT_CheckedChanged(object sender, EventArgs e)
         {
-            // A checked box sets UseFlowOUT to false, so the feedforward then reads the inflow
-            // sensor FT-14. An unchecked box selects the outflow sensor FT-13. The flag is the
-            // inverse of the box state.
-            UseFlowOUT = !CBox_UseFlowOUT.Checked;
+            // A checked box sets UseFlowOUT to true, so the feedforward then reads the outflow
+            // sensor FT-13. An unchecked box selects the inflow sensor FT-14. The flag follows
+            // the box state.
+            UseFlowOUT = CBox_UseFlowOUT.Checked;
         }
     }
 }

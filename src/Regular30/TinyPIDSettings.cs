@@ -38,7 +38,7 @@ namespace Regular30
     public void UpdateData(Std_PIDController NewSettings)
     {
       if (NewSettings == null) { return; }
-      this.tmpPID_Controller = Std_PIDController.CopyEverythingFrom(NewSettings);
+      PID_controller.CopySettingsFrom(NewSettings);
       LoadSettings();
     }
     public void UpdateData()

@@ -265,13 +265,14 @@ namespace Regular30
 		{
 			if (_isLoading) return;
 
-			// A lone "," is skipped so a half-typed decimal is not converted. The output is only
-			// taken in manual mode.
-			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != "," && PID_controller.ManualControl)
+			// A lone "," or text that is no number is skipped, so a half-typed decimal is not
+			// converted. The output is only taken in manual mode.
+			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != "," && PID_controller.ManualControl
+				&& double.TryParse(tb_PID_OutputSignal.Text, out double newOutput))
 			{
 				_manualOutputEdited = true;
 				ChangesAreMade();
-				tmpPID_Controller.OutputSignal = Convert.ToDouble(tb_PID_OutputSignal.Text);
+				tmpPID_Controller.OutputSignal = newOutput;
 			}
 		}
 
@@ -279,10 +280,11 @@ namespace Regular30
 		{
 			if (_isLoading) return;
 
-			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != ",")
+			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != ","
+				&& double.TryParse(tb_PID_InternSetpoint.Text, out double newSetpoint))
 			{
 				ChangesAreMade();
-				tmpPID_Controller.InternalSetpoint = Convert.ToDouble(tb_PID_InternSetpoint.Text);
+				tmpPID_Controller.InternalSetpoint = newSetpoint;
 			}
 		}
 
@@ -374,10 +376,11 @@ namespace Regular30
 		{
 			if (_isLoading) return;
 
-			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != ",")
+			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != ","
+				&& double.TryParse(tb_PIDSettings_Kc.Text, out double newKc))
 			{
 				ChangesAreMade();
-				tmpPID_Controller.Kc = Convert.ToDouble(tb_PIDSettings_Kc.Text);
+				tmpPID_Controller.Kc = newKc;
 			}
 		}
 
@@ -385,10 +388,11 @@ namespace Regular30
 		{
 			if (_isLoading) return;
 
-			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != ",")
+			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != ","
+				&& double.TryParse(tb_PIDSettings_Ki.Text, out double newKi))
 			{
 				ChangesAreMade();
-				tmpPID_Controller.Ki = Convert.ToDouble(tb_PIDSettings_Ki.Text);
+				tmpPID_Controller.Ki = newKi;
 			}
 		}
 
@@ -396,10 +400,11 @@ namespace Regular30
 		{
 			if (_isLoading) return;
 
-			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != ",")
+			if ((sender as TextBox).Text.Length > 0 && (sender as TextBox).Text != ","
+				&& double.TryParse(tb_PIDSettings_Kd.Text, out double newKd))
 			{
 				ChangesAreMade();
-				tmpPID_Controller.Kd = Convert.ToDouble(tb_PIDSettings_Kd.Text);
+				tmpPID_Controller.Kd = newKd;
 			}
 		}
 	}

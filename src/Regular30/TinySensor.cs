@@ -102,7 +102,7 @@ namespace Regular30
 
         public void UpdateData(SensorFilter NewSettings)
         {
-            _tmpSensorFilter.CopySensor(NewSettings);
+            _SensorFilter.CopySensor(NewSettings);
             LoadSettings();
         }
 
@@ -148,7 +148,7 @@ namespace Regular30
 
                 Sbar_MaxNoise.Value = ClampScrollBarValue(Sbar_MaxNoise, (int)Math.Round(_NoiseSetting.Max_NoiseLevel));
                 Sbar_NoiseTime.Value = ClampScrollBarValue(Sbar_NoiseTime, (int)_NoiseSetting.Max_NoiseTime);
-                Sbar_FilterTime.Value = (int)_SensorFilter.FilterFactor;
+                Sbar_FilterTime.Value = ClampScrollBarValue(Sbar_FilterTime, _SensorFilter.FilterFactor);
 
                 _tmpSensorFilter.CopySensor(_SensorFilter);
                 _NoiseSetting.CopyNoiseSettings(_NoiseSetting, _tmpNoiseSetting);

@@ -62,7 +62,10 @@ namespace Regular30
 
         private void ApplyNewSettings()
         {
-            _TQ_Function.TQ_Constant = Convert.ToDouble(tb_Constant.Text);
+            double constant;
+            if (!double.TryParse(tb_Constant.Text, out constant))
+                return;
+            _TQ_Function.TQ_Constant = constant;
 
             // ForceBigUpdate is set after the constant is stored, so the block's refresh sees the
             // new value.

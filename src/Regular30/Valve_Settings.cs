@@ -22,6 +22,7 @@ namespace Regular30
         public MiniChartHandler miniChartHandler = new MiniChartHandler(250, 0, 100, 0.1, true, true, true);
         private Valve editedValve = new Valve("", "");
         private bool ChangeMadeNotSet = false;
+        private bool updatingValvePos = false;
 
         private keyCheck _keyCheck = new keyCheck();
 
@@ -136,7 +137,9 @@ namespace Regular30
         //update accual Valve position
         private void UpdateValvePos()
         {
+            updatingValvePos = true;
             tb_AccualValvePos.Text = valve.ValvePosition.ToString("F2");
+            updatingValvePos = false;
         }
 
         /// <summary>
@@ -226,10 +229,10 @@ namespace Regular30
         {
             // An empty box is skipped so clearing the text does not try to convert an empty
             // string.
-            if ((sender as TextBox).Text.Length > 0)
+            if (!updatingValvePos && (sender as TextBox).Text.Length > 0 && double.TryParse(tb_AccualValvePos.Text, out double newPos))
             {
                 ChangesAreMade();
-                editedValve.ValvePosition = Convert.ToDouble(tb_AccualValvePos.Text);
+                editedValve.ValvePosition = newPos;
             }
         }
 

@@ -132,9 +132,16 @@ namespace UtilityLibraries {
         }
 
         public void CopyPump(CirkulationPump _Master, CirkulationPump _Target, bool SaveChanges = true) {
-            // Only the local parameter is reassigned; the caller's _Target reference and both
-            // objects are left as they were.
-            _Target = _Master;
+            // Every settable instance property of _Master is copied onto _Target; the shared
+            // static limits need no copying.
+            _Target.PumpTitle = _Master.PumpTitle;
+            _Target.PumpUnit = _Master.PumpUnit;
+            _Target.PumpStatus = _Master.PumpStatus;
+            _Target.Speed = _Master.Speed;
+            _Target.RAW_External_AD_Out = _Master.RAW_External_AD_Out;
+            _Target.MinFlow = _Master.MinFlow;
+            _Target.MaxFlow = _Master.MaxFlow;
+            _Target.PumpNature = _Master.PumpNature;
         }
     }
 }

@@ -185,6 +185,7 @@ namespace UtilityLibraries.DigitalTwinSimulations
         public void Update_MainTank_Volyme(double FlowIn, double FlowOut)
         {
             double FlowIN_temp = FlowIn / 60 / 4;
+            FlowIN_temp = Math.Min(FlowIN_temp, Math.Max(0, SumpTank_Volume));
             double FlowOut_temp = FlowOut / 60 / 4;
 
             double Overflow = 0;

@@ -167,14 +167,15 @@ namespace UtilityLibraries
             {
                 S1 = 0.001;
             }
-            FlowIn = InputSignal * 0.002; // Add reducerd flow            
-            // Volume is not clamped here, so it can go negative, and FlowOut stops only when
-            // volume is exactly 0.
-            OldTankVolyme = OldTankVolyme + FlowIn - FlowOut;
+            FlowIn = S1 * 0.002; // Add reducerd flow            
+            // Volume is clamped at 0, and an empty tank has no outflow at the next step.
+            double ActiveFlowOut = FlowOut;
             if (OldTankVolyme == 0)
             {
-                FlowOut = 0;
+                ActiveFlowOut = 0;
             }
+            OldTankVolyme = OldTankVolyme + FlowIn - ActiveFlowOut;
+            OldTankVolyme = (OldTankVolyme < 0) ? 0 : OldTankVolyme;
             // get high to % of tank fromn volyme                             
             S0 = GetRoundLevelFromVolyme(OldTankVolyme);
             if (double.IsNaN(S0))
@@ -224,11 +225,12 @@ namespace UtilityLibraries
                 FlowOut = FlowOut; // fast addition on small tank                          
             }
             // An empty tank has no outflow, so volume cannot go negative at the next step.
+            double ActiveFlowOut = FlowOut;
             if (CalcVolume == 0)
             {
-                FlowOut = 0;
+                ActiveFlowOut = 0;
             }
-            CalcVolume = CalcVolume + FlowIn - FlowOut;
+            CalcVolume = CalcVolume + FlowIn - ActiveFlowOut;
             CalcVolume = (CalcVolume < 0) ? 0 : (CalcVolume > MaxVolyme) ? MaxVolyme : CalcVolume; // MAX MIN values
             CalcLevel = CalcVolume / TankArea;
             // Percent uses the level before the MaxLevel clamp below, e.g. volume 10, area 5,

@@ -185,6 +185,9 @@ namespace UtilityLibraries {
             else
                 KD = 0.0;
 
+            if (pidSettingsChanged)
+                RecalculateIntegralForNewPidSettings(tmpKp, tmpKd);
+
             // Reverse-acting control flips the signs of both the error and the rate, so a positive
             // error always asks for more output.
             var deltaProcessValue = NormalDirection ? old_ProcessValue - InputValue : InputValue - old_ProcessValue;
@@ -234,6 +237,7 @@ namespace UtilityLibraries {
             // from that value without a bump.
             if (ManualControl) {
                 _sampledManual = true;
+                _zeroIntegralBias = null;
                 Gain_sum = proportionalTerm + Int_sum + derivativeTerm;
                 //Latch the live OutputSignal so the integral matches the visible value;
                 //otherwise the dashboard and manually sent output disagree.
@@ -278,6 +282,7 @@ namespace UtilityLibraries {
                 Int_sum = 0;
             }
             else {
+                _zeroIntegralBias = null;
                 //Anti-windup: don't accumulate error when the output is saturated trying to push toward it
                 var atMaxAndPushingUp   = (OutputSignal >= MaxOutputsignal) && (ProcessError > 0.0);
                 var atMinAndPushingDown = (OutputSignal <= MinOutputsignal) && (ProcessError < 0.0);

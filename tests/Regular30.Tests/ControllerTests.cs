@@ -29,6 +29,21 @@ namespace Regular30.Tests
         }
 
         [Fact]
+        public void PidSwitchesItsIntegralOffAgainWithoutABump()
+        {
+            var pid = new Std_PIDController("LC01", "%") { InternalSetpoint = 50, Ki = 0 };
+            pid.OutputSignal = 30;
+            pid.RunController(50);
+            pid.ManualControl = false;
+            pid.RunController(50);          // Auto with Ki 0: the output 30 is held as bias
+            pid.Ki = 5;
+            for (int i = 0; i < 10; i++) pid.RunController(40);
+            double before = pid.OutputSignal;
+            pid.Ki = 0;                     // the bias is taken again from the present output
+            Assert.Equal(before, pid.RunController(40), 6);
+        }
+
+        [Fact]
         public void PidOutputIsClampedAndDoesNotWindUp()
         {
             var pid = new Std_PIDController("LC01", "%") { ManualControl = false, InternalSetpoint = 100 };

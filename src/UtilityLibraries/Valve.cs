@@ -276,7 +276,7 @@ namespace UtilityLibraries
         {
             if (PID_OldDirection != NewDirection)
             {
-                BacklashTurnValue = PID_NewSignal;
+                BacklashTurnValue = PID_OldPIDSignal;
                 return true;
             }
             return false;

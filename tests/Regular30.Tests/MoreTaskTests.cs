@@ -43,7 +43,16 @@ namespace Regular30.Tests
         public void House10HeatPumpHoldsTheRoomAtItsSetpoint()
         {
             var house = new Task_House_10_Simple(Box());
-            Run(house, 1500, () => house.TC10_PID.ManualControl = false);
+            Run(house, 1, () => house.TC10_PID.ManualControl = false);
+            // A cycle is four simulated minutes, in which the building's heat store moves the room
+            // by hundredths of a degree.
+            Assert.InRange(house.Room_Sensor.Measurement_Value, 19.9, 20.1);
+            for (int i = 0; i < 3000; i++)
+            {
+                for (int k = 0; k < 4; k++) house.RunSimulation();
+                house.Update_SensorReadings();
+                house.RunPID();
+            }
             Assert.InRange(house.Room_Sensor.Measurement_Value, 21.5, 22.5);
         }
 
@@ -51,13 +60,16 @@ namespace Regular30.Tests
         public void R3RelaysDriveTheShuntValveIntoTheTwoPointBand()
         {
             var r3 = new Task_R3_RelayValves(Box());
-            Run(r3, 1500, () => r3.TempContr_TC30.ManualControl = false);
+            Run(r3, 0, () => r3.TempContr_TC30.ManualControl = false);
+            // Half open, the valve mixes the 75 °C supply to 65 °C, lagged a fifth toward 20 °C.
+            Assert.Equal(56, r3.SupplyTemperature, 6);
             double low = 99, high = 0;
-            for (int i = 0; i < 300; i++)
+            for (int i = 0; i < 1800; i++)
             {
                 for (int k = 0; k < 4; k++) r3.RunSimulation();
                 r3.Update_SensorReadings();
                 r3.RunPID();
+                if (i < 1500) continue;
                 low = System.Math.Min(low, r3.TempContr_TC30.ProcessValue);
                 high = System.Math.Max(high, r3.TempContr_TC30.ProcessValue);
             }

@@ -9,7 +9,7 @@ namespace Regular30.Tests
 {
     public class MoreTaskTests
     {
-        // The box as MainForm.2.cs builds it, with the window openers left empty.
+        // The box as Main.Lifecycle.cs builds it, with the window openers left empty.
         static Converter Box() => new Converter
         {
             OpenTinyCntPID = p => { }, OpenBigPID = p => { }, OpenTinyTwoPos = c => { }, OpenTinySensor = s => { },

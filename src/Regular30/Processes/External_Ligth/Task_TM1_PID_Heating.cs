@@ -201,12 +201,12 @@ namespace Regular30.Processes.External_Ligth
             miniChartHandler.Reset();
 
             // Starta färsk data till alla kanaler.
-            ExternHardw_Queue[0] = SignalManager.CreateReadQueue(SignalType.Input_TempSensor1, HW);
-            ExternHardw_Queue[1] = SignalManager.CreateReadQueue(SignalType.Input_TempSensor2, HW);
-            ExternHardw_Queue[2] = SignalManager.CreateWriteQueue(SignalType.Output_SSR1, 0, HW);   //SSR 1 av
-            ExternHardw_Queue[3] = SignalManager.CreateWriteQueue(SignalType.Output_SSR2, 0, HW);   //SSR 2 av
-            ExternHardw_Queue[4] = SignalManager.CreateWriteQueue(SignalType.Output_AUX1, 0, HW);   //AUX 1 av
-            ExternHardw_Queue[5] = SignalManager.CreateWriteQueue(SignalType.Output_AUX2, 0, HW);   //AUX 2 av
+            ExternHardw_Queue[(int)ModbusQueueIndex.Input_TempSensor1] = SignalManager.CreateReadQueue(SignalType.Input_TempSensor1, HW);
+            ExternHardw_Queue[(int)ModbusQueueIndex.Input_TempSensor2] = SignalManager.CreateReadQueue(SignalType.Input_TempSensor2, HW);
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_SSR1] = SignalManager.CreateWriteQueue(SignalType.Output_SSR1, 0, HW);   //SSR 1 av
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_SSR2] = SignalManager.CreateWriteQueue(SignalType.Output_SSR2, 0, HW);   //SSR 2 av
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX1] = SignalManager.CreateWriteQueue(SignalType.Output_AUX1, 0, HW);   //AUX 1 av
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX2] = SignalManager.CreateWriteQueue(SignalType.Output_AUX2, 0, HW);   //AUX 2 av
 
             // PID_TC20
             PID_TC20.InternalSetpoint = 30;
@@ -290,12 +290,12 @@ namespace Regular30.Processes.External_Ligth
             // Relay_TO20 and Relay_TO21 were updated just above, so the states queued here belong
             // to this cycle. If the writes are moved above the Update calls, they will lag one
             // cycle.
-            ExternHardw_Queue[4].NewValue = (ushort)(Relay_TO20.GetRelayState<bool>() ? 255 : 0);
-            ExternHardw_Queue[5].NewValue = (ushort)(Relay_TO21.GetRelayState<bool>() ? 255 : 0);
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX1].NewValue = (ushort)(Relay_TO20.GetRelayState<bool>() ? 255 : 0);
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX2].NewValue = (ushort)(Relay_TO21.GetRelayState<bool>() ? 255 : 0);
             // SSR1 gets the PID output scaled from 0..100 to 0..255 by ScaleToByte, unlike the AUX
             // and SSR2 channels, which get either 255 or 0.
-            ExternHardw_Queue[2].NewValue = ScaleToByte(PID_TC20.OutputSignal);
-            ExternHardw_Queue[3].NewValue = (ushort)(Relay_TO21.GetRelayState<bool>() ? 255 : 0);
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_SSR1].NewValue = ScaleToByte(PID_TC20.OutputSignal);
+            ExternHardw_Queue[(int)ModbusQueueIndex.Output_SSR2].NewValue = (ushort)(Relay_TO21.GetRelayState<bool>() ? 255 : 0);
         }
 
         // Uppdatera kylningens fläkthastighet

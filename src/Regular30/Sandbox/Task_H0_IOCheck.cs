@@ -274,16 +274,16 @@ namespace Regular30.Sandbox
 			SignalManager.Init(this.HW);
 			// Slot numbers match ModbusQueueIndex. RunPID and Update_ModbusQueue rely on slots
 			// 3..6 being the two analog and two AUX write queues.
-			this.ExternHardw_Queue[0] = SignalManager.CreateReadQueue(SignalType.Input_Voltage1, this.HW);
-			this.ExternHardw_Queue[1] = SignalManager.CreateReadQueue(SignalType.Input_Voltage2, this.HW);
-			this.ExternHardw_Queue[8] = SignalManager.CreateReadQueue(SignalType.Input_MainVoltage, this.HW);
-			this.ExternHardw_Queue[9] = SignalManager.CreateReadQueue(SignalType.Register_RefVoltage, this.HW);
-			this.ExternHardw_Queue[7] = SignalManager.CreateReadQueue(SignalType.Register_HardwareVersion, this.HW);
-			this.ExternHardw_Queue[2] = SignalManager.CreateReadQueue(SignalType.Register_Puls1, this.HW);
-			this.ExternHardw_Queue[3] = SignalManager.CreateWriteQueue(SignalType.Output_Voltage1, 0, this.HW);
-			this.ExternHardw_Queue[4] = SignalManager.CreateWriteQueue(SignalType.Output_Voltage2, 0, this.HW);
-			this.ExternHardw_Queue[5] = SignalManager.CreateWriteQueue(SignalType.Output_AUX1, 0, this.HW);
-			this.ExternHardw_Queue[6] = SignalManager.CreateWriteQueue(SignalType.Output_AUX2, 0, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Input_Voltage1] = SignalManager.CreateReadQueue(SignalType.Input_Voltage1, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Input_Voltage2] = SignalManager.CreateReadQueue(SignalType.Input_Voltage2, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Input_MainVoltage] = SignalManager.CreateReadQueue(SignalType.Input_MainVoltage, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Input_RefVoltage] = SignalManager.CreateReadQueue(SignalType.Register_RefVoltage, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Input_Version] = SignalManager.CreateReadQueue(SignalType.Register_HardwareVersion, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Register_Puls1] = SignalManager.CreateReadQueue(SignalType.Register_Puls1, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_Voltage1] = SignalManager.CreateWriteQueue(SignalType.Output_Voltage1, 0, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_Voltage2] = SignalManager.CreateWriteQueue(SignalType.Output_Voltage2, 0, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX1] = SignalManager.CreateWriteQueue(SignalType.Output_AUX1, 0, this.HW);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX2] = SignalManager.CreateWriteQueue(SignalType.Output_AUX2, 0, this.HW);
 			this.xT100_Sensor.SensorIsExtern = true;
 			this.xT101_Sensor.SensorIsExtern = true;
 			this.xT102_Sensor.SensorIsExtern = true;
@@ -403,23 +403,23 @@ namespace Regular30.Sandbox
 			this.RefreshHardwareMappingIfNeeded();
 			// Sliders are inverted: the scroll bar's minimum sits at the top, so output = Maximum
 			// - Value. With Maximum 255, Value 55 sends 200, and Value = Maximum sends 0.
-			this.ExternHardw_Queue[3].NewValue = this.cbox_Sine1.Checked ? (ushort)Task_H0_IOCheck._sineWaveGenerator1.GetNextValue() : (ushort)(this.vScroll_OUT1.Maximum - this.vScroll_OUT1.Value);
-			this.ExternHardw_Queue[4].NewValue = this.cbox_Sine2.Checked ? (ushort)Task_H0_IOCheck._sineWaveGenerator2.GetNextValue() : (ushort)(this.vScroll_OUT2.Maximum - this.vScroll_OUT2.Value);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_Voltage1].NewValue = this.cbox_Sine1.Checked ? (ushort)Task_H0_IOCheck._sineWaveGenerator1.GetNextValue() : (ushort)(this.vScroll_OUT1.Maximum - this.vScroll_OUT1.Value);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_Voltage2].NewValue = this.cbox_Sine2.Checked ? (ushort)Task_H0_IOCheck._sineWaveGenerator2.GetNextValue() : (ushort)(this.vScroll_OUT2.Maximum - this.vScroll_OUT2.Value);
 			if (this.cbox_Sine1.Checked)
 			{
 				// While the sine sweep is on, the slider is moved back from the sent value using
 				// the same inversion, so its thumb follows the sweep. Value stays within
 				// 0..Maximum only while the generator's output does not exceed OutputMaximum.
-				this.vScroll_OUT1.Value = this.vScroll_OUT1.Maximum - this.ExternHardw_Queue[3].NewValue;
+				this.vScroll_OUT1.Value = this.vScroll_OUT1.Maximum - this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_Voltage1].NewValue;
 			}
 			if (this.cbox_Sine2.Checked)
 			{
-				this.vScroll_OUT2.Value = this.vScroll_OUT2.Maximum - this.ExternHardw_Queue[4].NewValue;
+				this.vScroll_OUT2.Value = this.vScroll_OUT2.Maximum - this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_Voltage2].NewValue;
 			}
 			// The value queued for the module is mirrored into the output object so the text boxes
 			// and the plot show what was sent.
-			this.xV100_Extern_IOPort.RAW_External_AD_Out = this.ExternHardw_Queue[3].NewValue;
-			this.xV101_Extern_IOPort.RAW_External_AD_Out = this.ExternHardw_Queue[4].NewValue;
+			this.xV100_Extern_IOPort.RAW_External_AD_Out = this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_Voltage1].NewValue;
+			this.xV101_Extern_IOPort.RAW_External_AD_Out = this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_Voltage2].NewValue;
 		}
 
 		public void RunSimulation()
@@ -441,8 +441,8 @@ namespace Regular30.Sandbox
 		{
 			this.RefreshHardwareMappingIfNeeded();
 			// The digital outputs are written as 255 for on and 0 for off.
-			this.ExternHardw_Queue[5].NewValue = (ushort)(this.AUX1_isOn ? 255 : 0);
-			this.ExternHardw_Queue[6].NewValue = (ushort)(this.AUX2_isOn ? 255 : 0);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX1].NewValue = (ushort)(this.AUX1_isOn ? 255 : 0);
+			this.ExternHardw_Queue[(int)ModbusQueueIndex.Output_AUX2].NewValue = (ushort)(this.AUX2_isOn ? 255 : 0);
 			// Every slot is sent each cycle, reads and writes alike. All 12 slots are filled in
 			// the Load handler, so none is null, but slots 10 and 11 hold only empty queues.
 			for (int i = 0; i < this.ExternHardw_Queue.Length; i++)
@@ -1145,8 +1145,7 @@ namespace Regular30.Sandbox
 		}
 
 		/// <summary>
-		/// Documents the slot layout of ExternHardw_Queue as set up in ResetToStartValues. Only the
-		/// explicit numbers used in code are binding.
+		/// Documents the slot layout of ExternHardw_Queue as set up in ResetToStartValues.
 		/// </summary>
 		private enum ModbusQueueIndex : byte
 		{

@@ -38,7 +38,7 @@ namespace Regular30
         {
             // At the starting Step of 0.785, sin is about 0.707, which gives 0.707 * 3 + 30 ≈
             // 32.1.
-            freqNoiseValue = Math.Sin(Step) * (double)Factor + (double)Center;
+            freqNoiseValue = Math.Sin(Step) * Factor + Center;
             Step += 0.1;
         }
     }

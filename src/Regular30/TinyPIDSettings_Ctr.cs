@@ -253,7 +253,7 @@ namespace Regular30
 			// Update using USED setpoint (ramped) for visual consistency
 			UpdateStandingAnimation(Level_FG_PV, PID_controller.old_ProcessValue, (int)PID_controller.MinSetpoint, (int)PID_controller.MaxSetpoint);
 			UpdateStandingAnimation(Level_FG_SP, PID_controller.UsedSetpoint, (int)PID_controller.MinSetpoint, (int)PID_controller.MaxSetpoint);
-			UpdateStandingAnimation(Level_BG_Uk, PID_controller.OutputSignal, 0, (int)PID_controller.MaxOutputsignal);
+			UpdateStandingAnimation(Level_BG_Uk, PID_controller.OutputSignal, 0, PID_controller.MaxOutputsignal);
 
 			UpdatePIDOutputSignal(PID_controller.OutputSignal);
 			UpdatePIDSetpoint(PID_controller.UsedSetpoint);

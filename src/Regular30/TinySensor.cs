@@ -147,7 +147,7 @@ namespace Regular30
                 lb_FilterTime.Text = "Filterfaktor (Tf) = " + (_SensorFilter.FilterFactor + 0f).ToString("F1");
 
                 Sbar_MaxNoise.Value = ClampScrollBarValue(Sbar_MaxNoise, (int)Math.Round(_NoiseSetting.Max_NoiseLevel));
-                Sbar_NoiseTime.Value = ClampScrollBarValue(Sbar_NoiseTime, (int)_NoiseSetting.Max_NoiseTime);
+                Sbar_NoiseTime.Value = ClampScrollBarValue(Sbar_NoiseTime, _NoiseSetting.Max_NoiseTime);
                 Sbar_FilterTime.Value = ClampScrollBarValue(Sbar_FilterTime, _SensorFilter.FilterFactor);
 
                 _tmpSensorFilter.CopySensor(_SensorFilter);

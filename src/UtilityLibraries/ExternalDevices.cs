@@ -648,7 +648,7 @@ namespace UtilityLibraries
       ushort crc = 0xFFFF;
       for (int i = 0; i < length; i++)
       {
-        crc ^= (ushort)(buffer[i]);
+        crc ^= buffer[i];
         for (int j = 0; j < 8; j++)
         {
           ushort lsb = (ushort)(crc & 0x0001);
@@ -1057,7 +1057,7 @@ namespace UtilityLibraries
     public void setDigitalOutput(byte PIN, ushort Value)
     {
       byte[] Answer = new byte[6];
-      ushort sendPIN = (ushort)(PIN);
+      ushort sendPIN = PIN;
       // The value goes into the high byte, so the register receives Value * 256; e.g. 1 is sent as
       // 0x0100.
       ushort setValue = (ushort)(Value << 8);
@@ -1076,7 +1076,7 @@ namespace UtilityLibraries
     public void setHoldingRegisterRaw(byte PIN, ushort Value)
     {
       byte[] Answer = new byte[6];
-      ushort sendPIN = (ushort)PIN;
+      ushort sendPIN = PIN;
       // Clamped to 4095, the largest 12-bit value.
       ushort sendVal = Value > Mcp4922MaxRawValue ? Mcp4922MaxRawValue : Value;
       Answer[0] = ExternalDevices.SlaveAdress;
@@ -1096,7 +1096,7 @@ namespace UtilityLibraries
     public void setDigitalCoil(byte PIN, ushort Value)
     {
       byte[] Answer = new byte[6];
-      ushort sendPIN = (ushort)(PIN);
+      ushort sendPIN = PIN;
       // Modbus coil writes accept only 0xFF00 for on and 0x0000 for off; any non-zero value means
       // on.
       ushort setValue = (Value > 0) ? (ushort)0xFF00 : (ushort)0x0000;

@@ -58,7 +58,7 @@ namespace UtilityLibraries {
             }
 
             // Filter the  noise so it gets nice shape
-            Filter_Disturbance = (Filter_Disturbance * FilterValue) + (((double)1 - FilterValue) * Disturbance);
+            Filter_Disturbance = (Filter_Disturbance * FilterValue) + ((1 - FilterValue) * Disturbance);
 
             return Filter_Disturbance;
         }

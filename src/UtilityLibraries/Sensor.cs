@@ -450,7 +450,7 @@ namespace UtilityLibraries
             Dcount1 = 0;
             // Write starts SystemLatency slots ahead of read, giving a delay of SystemLatency
             // calls from the start.
-            Dcount2 = (int)SystemLatency; // to avoid delays works like SetNewTimeDelays
+            Dcount2 = SystemLatency; // to avoid delays works like SetNewTimeDelays
         }
 
         // used to calculation latency 

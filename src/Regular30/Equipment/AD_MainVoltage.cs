@@ -17,7 +17,7 @@ namespace Regular30.Equipment
         public static double Calculate(int adcValue)
         {
             // Vref=5, voltdiv=6.1, ADmax=1023
-            return ((double)adcValue / AdcResolution) * VRef * 6.1;
+            return (adcValue / AdcResolution) * VRef * 6.1;
         }
     }
 }

@@ -68,7 +68,7 @@ namespace Regular30.Equipment
 
             // Exponential average: new = old + (measurement − old) / FilterFactor, e.g. old 10,
             // reading 20, factor 4 gives 12.5; factor 1 passes readings straight through.
-            double num1 = ((double)FilterInputValue * (double)FilterFactor - (double)FilterInputValue + (double)NewMeasurement) / (double)FilterFactor;
+            double num1 = (FilterInputValue * FilterFactor - FilterInputValue + NewMeasurement) / FilterFactor;
 
             FilterInputValue =LimitToSensorRange(num1);
             FilterdValue = AddSignalDelays(FilterInputValue);

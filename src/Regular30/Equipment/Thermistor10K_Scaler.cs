@@ -27,7 +27,7 @@ namespace Regular30.Equipment
                 return 0;
 
             // Calc Ux
-            double vx = ((double)adcValue * Vcc) / (double)AdcMaxValue;
+            double vx = (adcValue * Vcc) / AdcMaxValue;
 
             // Calc Rx/R0 from the divider: (Rs*Vcc/Ux - Rs) / R0
             double resistance = (50000.0 / vx - SeriesResistor) / SeriesResistor;

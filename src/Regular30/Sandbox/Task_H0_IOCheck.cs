@@ -325,7 +325,7 @@ namespace Regular30.Sandbox
 		{
 			// Setting Maximum also resets Value to Maximum, which with the inverted slider means
 			// output 0. A mapping change therefore drops both outputs to zero.
-			scrollBar.Maximum = (int)SignalManager.GetOutputMaximum(this.HW, signalType);
+			scrollBar.Maximum = SignalManager.GetOutputMaximum(this.HW, signalType);
 			scrollBar.Value = scrollBar.Maximum;
 			// The sliders stay disabled until a module has identified itself, so no output range
 			// is assumed for unknown hardware.

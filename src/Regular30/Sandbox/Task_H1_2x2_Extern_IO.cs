@@ -512,7 +512,7 @@ namespace Regular30.Sandbox
             // decimal and then turned back into double. Example: a register value of 1000 with the
             // default 200 gives 5.0. Math.Max keeps the divisor at least 1.
             if (xT101_UsePuls)
-                xT101_Sensor.Measurement_Value = (double)((decimal)ExternalIO.GetSignalValue(HW, SignalType.Register_Puls1) / System.Math.Max(1, nr_puls_2.Value));
+                xT101_Sensor.Measurement_Value = (double)(ExternalIO.GetSignalValue(HW, SignalType.Register_Puls1) / System.Math.Max(1, nr_puls_2.Value));
             else
                 xT101_Sensor.Measurement_Value = xT101_Sensor.UseExternalReading(ExternalIO.GetSignalValue(HW, SignalType.Input_Voltage2), false);
 

@@ -251,11 +251,11 @@ namespace Regular30.Tasks
             double currentVolyme = SignalValue;
             // The sump maps SumpTank_Heigth/10 units onto the bar height. A 60 px bar with a sump
             // height of 60 gives 10 px per unit.
-            double _heightValue = ((double)Level_FG_Sump.Height) / (LC11_Simulation.SumpTank_Heigth / 10);
+            double _heightValue = Level_FG_Sump.Height / (LC11_Simulation.SumpTank_Heigth / 10);
             double topBarHeight = currentVolyme * _heightValue;
             // Here the cover is the bar height minus the filled part. A level of 4 in that example
             // fills 40 px, leaving 20 px covered.
-            double rest =  ((double)Level_FG_Sump.Height) - topBarHeight;
+            double rest =  Level_FG_Sump.Height - topBarHeight;
             rest = rest < 0 ? 0 : rest > Level_FG_Sump.Height ? Level_FG_Sump.Height : rest;
             Level_FG_Sump_Back.Height = (int)rest;
         }

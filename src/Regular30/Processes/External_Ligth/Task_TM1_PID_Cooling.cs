@@ -741,7 +741,7 @@ namespace Regular30.Processes.External_Ligth {
         } // function
 
         private void sTable_TT20_Click(object sender, EventArgs e) {
-            box.OpenTinySensorSetting(Sensor_TT20, (NoiseGenerator)null);
+            box.OpenTinySensorSetting(Sensor_TT20, null);
         } // function
 
         private void sTable_TO20_Click(object sender, EventArgs e) {

@@ -1008,7 +1008,7 @@ namespace Regular30.Processes.External_Ligth
 
         // Öppna "Fönster Sensor"
         public void sTable_TT20_Click(object sender, EventArgs e)
-        { box.OpenTinySensorSetting(Sensor_TT20, (Regular30.Equipment.NoiseGenerator)null); }
+        { box.OpenTinySensorSetting(Sensor_TT20, null); }
 
         // Öppna "Fönster Relay"
         public void sTable_TO20_Click(object sender, EventArgs e)

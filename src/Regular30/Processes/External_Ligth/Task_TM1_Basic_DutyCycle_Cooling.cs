@@ -451,18 +451,18 @@ namespace Regular30.Processes.External_Ligth
         public void PlotChartValues()
         {
             const byte CH_PV = 0;
-            const byte CH_SP = 1;
-            const byte CH_RPM = 2;
-            const byte CH_TT23 = 3;
+            const byte CH_TC20_PV = 1;
+            const byte CH_TC20_SP = 2;
+            const byte CH_TC20_OUT = 3;
             const byte CH_TO20 = 4;
             const byte CH_TO21 = 5;
 
             // The CH_ numbers must match the slots filled in CreateChartSeries. An empty slot
             // throws on .SerieNbr.
             MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_PV].SerieNbr, MainPlot.ChartCnt, Sensor_TT20.GetProcessValue(), false);
-            MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_SP].SerieNbr, MainPlot.ChartCnt, PID_TC20.PV_ProcessValue, false);
-            MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_RPM].SerieNbr, MainPlot.ChartCnt, PID_TC20.UsedSetpoint, false);
-            MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_TT23].SerieNbr, MainPlot.ChartCnt, PID_TC20.OutputSignal, false);
+            MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_TC20_PV].SerieNbr, MainPlot.ChartCnt, PID_TC20.PV_ProcessValue, false);
+            MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_TC20_SP].SerieNbr, MainPlot.ChartCnt, PID_TC20.UsedSetpoint, false);
+            MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_TC20_OUT].SerieNbr, MainPlot.ChartCnt, PID_TC20.OutputSignal, false);
             MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_TO20].SerieNbr, MainPlot.ChartCnt, Relay_TO20.GetRelayState<double>(), false);
             MainPlot.AddValueToSerie(ChartPlot.Parent, HistorySeries[CH_TO21].SerieNbr, MainPlot.ChartCnt, Relay_TO21.GetRelayState<double>(), false);
 
@@ -491,16 +491,16 @@ namespace Regular30.Processes.External_Ligth
             ChartPlot.chartPlotModel.Legends[0].Font = "Calibri";
 
             const byte CH_PV = 0;
-            const byte CH_SP = 1;
-            const byte CH_RPM = 2;
-            const byte CH_TT23 = 3;
+            const byte CH_TC20_PV = 1;
+            const byte CH_TC20_SP = 2;
+            const byte CH_TC20_OUT = 3;
             const byte CH_TO20 = 4;
             const byte CH_TO21 = 5;
 
             HistorySeries[CH_PV] = new ChartSerie(SensorTitle_TT20 + TextToUse.SensorSignal, ChartPlot.chartPlotModel);
-            HistorySeries[CH_SP] = new ChartSerie(TextToUse.GetShort(PIDTitle_TC20, 6) + TextToUse.ProcessValue, ChartPlot.chartPlotModel);
-            HistorySeries[CH_RPM] = new ChartSerie(TextToUse.GetShort(PIDTitle_TC20, 6) + TextToUse.Setpoint, ChartPlot.chartPlotModel);
-            HistorySeries[CH_TT23] = new ChartSerie(TextToUse.GetShort(PIDTitle_TC20, 6) + TextToUse.Outputsignal, ChartPlot.chartPlotModel);
+            HistorySeries[CH_TC20_PV] = new ChartSerie(TextToUse.GetShort(PIDTitle_TC20, 6) + TextToUse.ProcessValue, ChartPlot.chartPlotModel);
+            HistorySeries[CH_TC20_SP] = new ChartSerie(TextToUse.GetShort(PIDTitle_TC20, 6) + TextToUse.Setpoint, ChartPlot.chartPlotModel);
+            HistorySeries[CH_TC20_OUT] = new ChartSerie(TextToUse.GetShort(PIDTitle_TC20, 6) + TextToUse.Outputsignal, ChartPlot.chartPlotModel);
             HistorySeries[CH_TO20] = new ChartSerie(TextToUse.GetShort(RelayTitle_TO20, 6) + TextToUse.RelayLight, ChartPlot.chartPlotModel);
             HistorySeries[CH_TO21] = new ChartSerie(TextToUse.GetShort(RelayTitle_TO21, 6) + TextToUse.RelayFan, ChartPlot.chartPlotModel);
 
@@ -517,9 +517,9 @@ namespace Regular30.Processes.External_Ligth
 
             // Only the sensor series is shown at start; the other five are hidden.
             MainPlot.HideSerie(MainPlot, CH_PV, false);
-            MainPlot.HideSerie(MainPlot, CH_SP, true);
-            MainPlot.HideSerie(MainPlot, CH_RPM, true);
-            MainPlot.HideSerie(MainPlot, CH_TT23, true);
+            MainPlot.HideSerie(MainPlot, CH_TC20_PV, true);
+            MainPlot.HideSerie(MainPlot, CH_TC20_SP, true);
+            MainPlot.HideSerie(MainPlot, CH_TC20_OUT, true);
             MainPlot.HideSerie(MainPlot, CH_TO20, true);
             MainPlot.HideSerie(MainPlot, CH_TO21, true);
         }

@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.IO;
 using Regular30.Equipment;
 using Regular30.Help_functions;
 using Regular30.Properties;
@@ -23,6 +25,32 @@ namespace Regular30.Tests
             Settings.Default.DefaultComport = "";
             Settings.Default.Reload();
             Assert.Equal("COM7", Settings.Default.DefaultComport);
+        }
+
+        [Fact]
+        public void LegacyOnlyUserConfigIsMigratedIntoADeclaredSection()
+        {
+            string path = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            // A legacy-only file as Mono's provider writes it, declaring its own (legacy) section.
+            const string SystemAssembly = ", System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089";
+            File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><configSections>" +
+                "<sectionGroup name=\"userSettings\" type=\"System.Configuration.UserSettingsGroup" + SystemAssembly + "\">" +
+                "<section name=\"Regul\u00e4r_3_MultiTask.Properties.Settings\" type=\"System.Configuration.ClientSettingsSection" + SystemAssembly + "\" />" +
+                "</sectionGroup></configSections><userSettings><Regul\u00e4r_3_MultiTask.Properties.Settings>" +
+                "<setting name=\"ShowHelp\" serializeAs=\"String\"><value>False</value></setting>" +
+                "</Regul\u00e4r_3_MultiTask.Properties.Settings></userSettings></configuration>");
+            try
+            {
+                typeof(Main).Assembly.GetType("Regular30.Program").GetMethod("MigrateLegacyUserSettingsSection",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+                // Read as the settings provider reads it: the user file under the program's own config.
+                var map = new ExeConfigurationFileMap { ExeConfigFilename = typeof(Main).Assembly.Location + ".config", RoamingUserConfigFilename = path };
+                var section = (ClientSettingsSection)ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.PerUserRoaming)
+                    .GetSection("userSettings/Regular30.Properties.Settings");
+                Assert.Equal("False", section.Settings.Get("ShowHelp").Value.ValueXml.InnerText);
+            }
+            finally { File.Delete(path); }
         }
 
         [Fact]

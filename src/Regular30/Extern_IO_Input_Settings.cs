@@ -51,6 +51,7 @@ namespace Regular30
         public Extern_IO_Input_Settings(Equipment.SensorFilter SensorFilter, Color SettingsBGColor)
         {
             _SensorFilter = SensorFilter;
+            sensor = new UtilityLibraries.Sensor(SensorFilter.SensorTitle, SensorFilter.SensorUnit);
 
             InitializeComponent();
 

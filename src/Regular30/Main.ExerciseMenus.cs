@@ -93,12 +93,12 @@ namespace Regular30
 
         private void tempKvotToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            LoadTaskFromDictionary(TaskToRun.eTask_R0_Temp_TwoPoint);
+            LoadTaskFromDictionary(TaskToRun.eTask_R1_Temp_Dutycycle);
         }
 
         private void tempTvålägesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            LoadTaskFromDictionary(TaskToRun.eTask_R1_Temp_Dutycycle);
+            LoadTaskFromDictionary(TaskToRun.eTask_R0_Temp_TwoPoint);
         }
 
         private void SubMenuProcess_TwoPointLevelRelay_Click_1(object sender, EventArgs e)

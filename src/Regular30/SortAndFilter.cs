@@ -77,8 +77,7 @@ namespace Regular30
             ulong mainLoopTick = LoggDataArray[1].MainLoopTick;
             numArray[0, 0] = LoggDataArray[1].TimeStamp.ToOADate();
             numArray[0, 1] = LoggDataArray[1].MainLoopTick;
-            // The last two points are never visited.
-            for (int j = 0; j < (LoggDataArray.GetLength(0) - 2); j++)
+            for (int j = 0; j < LoggDataArray.GetLength(0); j++)
             {
                 if (LoggDataArray[j].MainLoopTick == mainLoopTick)
                 {
@@ -91,10 +90,10 @@ namespace Regular30
                 }
                 else
                 {
-                    // A new tick starts the next row. The date and tick stored for that row come
-                    // from the point at j, and the comparison tick comes from j + 1.
+                    // A new tick starts the next row. The date, the tick stored for that row and
+                    // the comparison tick all come from the point at j.
                     num++;
-                    mainLoopTick = LoggDataArray[j + 1].MainLoopTick;
+                    mainLoopTick = LoggDataArray[j].MainLoopTick;
                     numArray[num, 0] = LoggDataArray[j].TimeStamp.ToOADate();
                     numArray[num, 1] = LoggDataArray[j].MainLoopTick;
                     int newColumnPos = this.GetColumnPos(abrrevations, LoggDataArray[j].Sort_ID);
@@ -128,8 +127,8 @@ namespace Regular30
 
         /// <summary>
         /// Builds tab-separated text with CRLF line ends. The header row skips the last header
-        /// entry, the data rows skip the last two array rows and print only Headers.Length - 2
-        /// columns, each in F2 format.
+        /// entry, the data rows skip the last array row, which TransformArrayPoints leaves empty, and
+        /// print only Headers.Length - 2 columns, each in F2 format.
         /// </summary>
         public void SendArrayToClipBoard(double[,] ClipArray, string[] Headers)
         {
@@ -139,7 +138,7 @@ namespace Regular30
                 text = text + Headers[i] + "\t";
             }
             text = text + "\r\n";
-            for (int j = 0; j < (ClipArray.GetLength(0) - 2); j++)
+            for (int j = 0; j < (ClipArray.GetLength(0) - 1); j++)
             {
                 for (int k = 0; k < (Headers.GetLength(0) - 2); k++)
                 {

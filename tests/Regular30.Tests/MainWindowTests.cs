@@ -91,6 +91,11 @@ namespace Regular30.Tests
                     if ((bool)Field(main, "run"))
                         Call(main, "Btn_StartStop_Click", null, EventArgs.Empty);
                 }
+                // The temperature entries: "Kvot" is the duty cycle, "Tvåläges" the two-point one.
+                Call(main, "tempKvotToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(TaskToRun.eTask_R1_Temp_Dutycycle, Field(main, "ActiveTask"));
+                Call(main, "tempTvålägesToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(TaskToRun.eTask_R0_Temp_TwoPoint, Field(main, "ActiveTask"));
             });
         }
 

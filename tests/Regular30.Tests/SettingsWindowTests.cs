@@ -150,6 +150,17 @@ namespace Regular30.Tests
         }
 
         [Fact]
+        public void ExternalInputWindowOpensForASensorFilter()
+        {
+            using (var w = new Extern_IO_Input_Settings(new SensorFilter("TT20", "°C"), Color.White))
+            {
+                w.GetType().GetMethod("Extern_Sensor_Settings_Load", Hidden).Invoke(w, new object[] { w, EventArgs.Empty });
+                w.GetType().GetMethod("UI_Timer_Tick", Hidden).Invoke(w, new object[] { w, EventArgs.Empty });
+                Assert.EndsWith("TT20", w.Text);
+            }
+        }
+
+        [Fact]
         public void ExternalOutputWindowShowsThePercentAndTheVoltsTheTaskSends()
         {
             MainWindowTests.WithMain(main =>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Regular30.Equipment;
 using Xunit;
 
@@ -30,6 +31,36 @@ namespace Regular30.Tests
             noise.Add_NoiseToSystem = false;
             noise.Update_NoiseLevel();
             Assert.Equal(50, noise.Get_NoisySignal(50));
+        }
+
+        [Fact]
+        public void HeatSimulationAirCoolsFasterWithTheFanOn()
+        {
+            var still = new Regular30.Signal_generators.HeatSimulation(5, 100, 100, 0.2, 0.3);
+            var blown = new Regular30.Signal_generators.HeatSimulation(5, 100, 100, 0.2, 0.3);
+            for (int i = 0; i < 20; i++)
+            {
+                still.SimulateStep(1, 0);
+                blown.SimulateStep(1, 1);
+            }
+            Assert.True(still.AirTemperature > blown.AirTemperature + 0.01);
+        }
+
+        [Fact]
+        public void LogTableHoldsEveryTickUpToTheNewest()
+        {
+            var points = new List<DataPointSet>();
+            for (ulong tick = 1; tick <= 3; tick++)
+                for (int tag = 1; tag <= 2; tag++)
+                    points.Add(new DataPointSet { MainLoopTick = tick, Sort_ID = tag, Value = 10 * tick + (ulong)tag, Comment = "v" + tag });
+            var sort = Activator.CreateInstance(typeof(DataPointSet).Assembly.GetType("Regular30.SortAndFilter"), true);
+            var headers = new string[0];
+            var args = new object[] { points.ToArray(), 2, headers };
+            var table = (double[,])sort.GetType().GetMethod("TransformArrayPoints").Invoke(sort, args);
+            Assert.Equal(new[] { 1.0, 11, 12 }, new[] { table[0, 1], table[0, 2], table[0, 3] });
+            Assert.Equal(new[] { 3.0, 31, 32 }, new[] { table[2, 1], table[2, 2], table[2, 3] });
+            sort.GetType().GetMethod("SendArrayToClipBoard").Invoke(sort, new object[] { table, args[2] });
+            Assert.Contains(string.Join("\t", new[] { 3.0, 31, 32 }.Select(v => v.ToString("F2"))), System.Windows.Forms.Clipboard.GetText());
         }
 
         [Fact]

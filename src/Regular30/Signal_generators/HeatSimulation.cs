@@ -29,7 +29,7 @@ namespace Regular30.Signal_generators
         public double FanAirflowFactor { get; set; } = 0.8;
         public double AmbientTemperature { get; set; } = 20; // °C
 
-        private double BaseAirflowFactor { get; set; }  = 10.0; // Natural airflow factor when fan is off
+        private double BaseAirflowFactor { get; set; }  = 0.1; // Natural airflow factor when fan is off
         public double AirDeltaT { get; private set; } // °C
         public double PlateToAirEnergy { get; private set; }
         public double AirDirectEnergy { get; private set; }
